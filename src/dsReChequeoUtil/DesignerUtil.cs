@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Design;
 using System.Reflection;
-using System.Data.SqlServerCe;
 
 namespace dsReChequeoUtil
 {

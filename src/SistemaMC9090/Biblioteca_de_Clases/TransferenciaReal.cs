@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using SistemaMC9090;
-using DsCorteRollosTela;
 using SistemaMC9090.Properties;
 
 namespace SistemaMC9090.Biblioteca_de_Clases
