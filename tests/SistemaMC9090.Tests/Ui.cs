@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// WinForms and the one database don't take tests in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SistemaMC9090.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would: calls their (often private) handlers, reads their
+    /// controls, and answers the message boxes and dialogs they open.
+    /// </summary>
+    public static class Ui
+    {
+        const BindingFlags Todos = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>Calls a method of the object by name, private ones included.</summary>
+        public static object Llamar(object objetivo, string metodo, params object[] argumentos)
+        {
+            MethodInfo m = objetivo.GetType().GetMethods(Todos)
+                .First(x => x.Name == metodo && x.GetParameters().Length == argumentos.Length);
+            try { return m.Invoke(objetivo, argumentos); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Reads a field of the object by name, private ones included (controls are fields).</summary>
+        public static T Campo<T>(object objetivo, string campo)
+        {
+            for (Type t = objetivo.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(campo, Todos | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(objetivo);
+            }
+            throw new MissingFieldException(objetivo.GetType().Name, campo);
+        }
+
+        /// <summary>The text of a message box, or the title of any other form.</summary>
+        public static string Texto(Form f)
+        {
+            FieldInfo t = f.GetType().GetField("msgbox_text", Todos);
+            return t != null ? (string)t.GetValue(f) : f.Text;
+        }
+
+        /// <summary>
+        /// Runs the action. Each modal form that opens meanwhile, a message box or a dialog, is
+        /// handed to responder, which may fill it and returns the DialogResult that closes it.
+        /// Returns the texts of the forms answered, in order.
+        /// </summary>
+        public static List<string> Respondiendo(Action accion, Func<Form, DialogResult> responder)
+        {
+            var textos = new List<string>();
+            var atendidos = new HashSet<Form>();
+            using (var reloj = new Timer { Interval = 50 })
+            {
+                reloj.Tick += (s, e) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().ToList().LastOrDefault(x => x.Modal && !atendidos.Contains(x));
+                    if (f == null || !f.Visible) return;
+                    atendidos.Add(f);
+                    textos.Add(Texto(f));
+                    f.DialogResult = responder(f);
+                };
+                reloj.Start();
+                accion();
+            }
+            return textos;
+        }
+
+        /// <summary>The same, answering every form with OK (a Yes/No box with Yes).</summary>
+        public static List<string> Aceptando(Action accion)
+        {
+            return Respondiendo(accion, f =>
+            {
+                FieldInfo botones = f.GetType().GetField("msgbox_buttons", Todos);
+                bool siNo = botones != null && botones.GetValue(f).ToString().StartsWith("YesNo");
+                return siNo ? DialogResult.Yes : DialogResult.OK;
+            });
+        }
+    }
+}
