@@ -89,3 +89,194 @@ RETURNS boolean AS $$
                       AND a.sucursal = p_sucursal AND a.fechainicioautorizacion <= current_date
                       AND (a.fechacaducidadautorizacion IS NULL OR a.fechacaducidadautorizacion >= current_date));
 $$ LANGUAGE sql;
+
+-- ---------------------------------------------------------------------------------------------
+-- Requests (Solicitudes) and requisitions (Requisicion): their events and who works on them.
+
+-- Start and end times of each step (reaction, picking, recheck, packing, delivery) of a local
+-- order (tipo_solicitud 0) or a requisition (1), per employee.
+CREATE TABLE pocketpc.tiempos_eventos (
+    id serial PRIMARY KEY,
+    id_pedido_requisicion integer NOT NULL,
+    tipo_solicitud integer NOT NULL,
+    tipo_evento integer NOT NULL,
+    codigoempleado text,
+    fecha_hora_inicio timestamp,
+    fecha_hora_fin timestamp
+);
+
+-- The named events of a request or a requisition, as they happen.
+CREATE TABLE pocketpc.eventos_solicitudes (
+    id serial PRIMARY KEY,
+    solicitudid integer NOT NULL,
+    evento text NOT NULL,
+    fechahora timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE pocketpc.eventos_requisiciones (
+    id serial PRIMARY KEY,
+    numerorequisicion integer NOT NULL,
+    evento text NOT NULL,
+    fechahora timestamp NOT NULL DEFAULT now()
+);
+
+-- p_tipo_accion 0 (INICIO) opens a time row; 1 (FIN) closes the employee's open row of that step,
+-- or records a closed one when none is open.
+CREATE FUNCTION pocketpc.ft_proc_registra_tiempo_evento(p_id_pedido_requisicion integer, p_tipo_accion integer,
+    p_codigoempleado text, p_tipo_evento integer, p_tipo_solicitud integer)
+RETURNS boolean AS $$
+BEGIN
+    IF p_tipo_accion = 0 THEN
+        INSERT INTO pocketpc.tiempos_eventos (id_pedido_requisicion, tipo_solicitud, tipo_evento, codigoempleado, fecha_hora_inicio)
+        VALUES (p_id_pedido_requisicion, p_tipo_solicitud, p_tipo_evento, p_codigoempleado, now());
+    ELSE
+        UPDATE pocketpc.tiempos_eventos SET fecha_hora_fin = now()
+         WHERE id = (SELECT max(id) FROM pocketpc.tiempos_eventos
+                      WHERE id_pedido_requisicion = p_id_pedido_requisicion AND tipo_solicitud = p_tipo_solicitud
+                        AND tipo_evento = p_tipo_evento AND codigoempleado = p_codigoempleado AND fecha_hora_fin IS NULL);
+        IF NOT FOUND THEN
+            INSERT INTO pocketpc.tiempos_eventos (id_pedido_requisicion, tipo_solicitud, tipo_evento, codigoempleado, fecha_hora_fin)
+            VALUES (p_id_pedido_requisicion, p_tipo_solicitud, p_tipo_evento, p_codigoempleado, now());
+        END IF;
+    END IF;
+    RETURN true;
+END $$ LANGUAGE plpgsql;
+
+-- A request with its state flags, its document type and state in words, and who asked for it.
+CREATE FUNCTION pocketpc.sp_recuperar_solicitud_por_id(p_solicitudid integer)
+RETURNS TABLE (solicitudid integer, fechahora timestamp, sucursal text, numerodocumento text, tipodocumento integer,
+               tipodocumento_descripcion text, estado_solicitud integer, estado_solicitud_descripcion text, usuario text,
+               codigoempleado_solicitante text, nombreempleado_solicitante text, solicitud_recoleccion_terminado boolean,
+               solicitud_rechequeo_terminado boolean, solicitud_empaquetando boolean, solicitud_empaquetado_terminado boolean,
+               es_solicitud_de_empaque boolean, ordentrabajoid integer, factura_asociada_ot boolean,
+               codigo_empleado_libera_fact_ot text, solicitud_demora_iniciada boolean, solicitud_demora_terminada boolean,
+               codigoempleado_trabajo_solicitud text) AS $$
+    SELECT s.solicitudid, s.fechahora, s.sucursal, s.numerodocumento, s.tipodocumento,
+           (ARRAY['NO_DEFINIDO','PRESTAMO','FACTURA','ORDEN_DE_TRABAJO','CAMBIO_DEVOLUCION','CANJE_PREMIO'])[s.tipodocumento + 1],
+           s.estado_solicitud,
+           CASE s.estado_solicitud WHEN 1 THEN 'PENDIENTE' WHEN 2 THEN 'EN PROCESO' WHEN 3 THEN 'CERRADA' ELSE 'NO DEFINIDO' END,
+           s.usuario, s.codigoempleado_solicitante, concat_ws(' ', e.primernombre, e.primerapellido),
+           s.solicitud_recoleccion_terminado, s.solicitud_rechequeo_terminado, s.solicitud_empaquetando,
+           s.solicitud_empaquetado_terminado, s.es_solicitud_de_empaque, s.ordentrabajoid, s.factura_asociada_ot,
+           s.codigo_empleado_libera_fact_ot, s.solicitud_demora_iniciada, s.solicitud_demora_terminada,
+           s.codigoempleado_trabajo_solicitud
+      FROM pocketpc.solicitudes s LEFT JOIN planilla.empleados e ON e.codigoempleado = s.codigoempleado_solicitante
+     WHERE s.solicitudid = p_solicitudid;
+$$ LANGUAGE sql;
+
+-- Records who works on the request, and moves a pending request to "in process".
+CREATE FUNCTION pocketpc.sp_empleado_trabaja_solicitud(p_solicitudid integer, p_codigoempleado text)
+RETURNS boolean AS $$
+    WITH u AS (UPDATE pocketpc.solicitudes
+                  SET codigoempleado_trabajo_solicitud = p_codigoempleado,
+                      estado_solicitud = CASE WHEN estado_solicitud = 1 THEN 2 ELSE estado_solicitud END
+                WHERE solicitudid = p_solicitudid RETURNING 1)
+    SELECT count(*) > 0 FROM u;
+$$ LANGUAGE sql;
+
+-- Opens the picking of a request, unless one is already open. True when this call opened it.
+CREATE FUNCTION pocketpc.ft_ha_registra_recoleccion_inicio(p_solicitudid integer, p_codigoempleado text)
+RETURNS boolean AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM pocketpc.recolecciones WHERE solicitudid = p_solicitudid AND NOT solicitud_recoleccion_terminada) THEN
+        RETURN false;
+    END IF;
+    INSERT INTO pocketpc.recolecciones (solicitudid, fecha_hora_inicio_recoleccion, fecha_hora_fin_recoleccion, codigoempleado,
+                                        solicitud_recoleccion_iniciada, solicitud_recoleccion_terminada)
+    VALUES (p_solicitudid, now(), now(), p_codigoempleado, true, false);
+    RETURN true;
+END $$ LANGUAGE plpgsql;
+
+-- A named event of a request: it is logged, and the request's state flags follow it.
+CREATE FUNCTION pocketpc.sp_registrar_evento_solicitud(p_solicitudid integer, p_evento text)
+RETURNS boolean AS $$
+BEGIN
+    INSERT INTO pocketpc.eventos_solicitudes (solicitudid, evento) VALUES (p_solicitudid, p_evento);
+    CASE p_evento
+        WHEN 'INICIO_RECOLECCION' THEN
+            PERFORM pocketpc.ft_ha_registra_recoleccion_inicio(p_solicitudid,
+                (SELECT codigoempleado_trabajo_solicitud FROM pocketpc.solicitudes WHERE solicitudid = p_solicitudid));
+        WHEN 'FIN_RECOLECCION' THEN
+            UPDATE pocketpc.solicitudes SET solicitud_recoleccion_terminado = true WHERE solicitudid = p_solicitudid;
+            UPDATE pocketpc.recolecciones SET solicitud_recoleccion_terminada = true, fecha_hora_fin_recoleccion = now()
+             WHERE solicitudid = p_solicitudid AND NOT solicitud_recoleccion_terminada;
+        WHEN 'FIN_RECHEQUEO' THEN
+            UPDATE pocketpc.solicitudes SET solicitud_rechequeo_terminado = true WHERE solicitudid = p_solicitudid;
+        WHEN 'INICIO_EMPAQUETAMIENTO' THEN
+            UPDATE pocketpc.solicitudes SET solicitud_empaquetando = true WHERE solicitudid = p_solicitudid;
+        WHEN 'FIN_EMPAQUETAMIENTO' THEN
+            UPDATE pocketpc.solicitudes SET solicitud_empaquetando = false, solicitud_empaquetado_terminado = true
+             WHERE solicitudid = p_solicitudid;
+        WHEN 'CIERRE_SOLICITUD' THEN
+            UPDATE pocketpc.solicitudes SET estado_solicitud = 3 WHERE solicitudid = p_solicitudid;
+        WHEN 'INICIO_DEMORA' THEN
+            UPDATE pocketpc.solicitudes SET solicitud_demora_iniciada = true WHERE solicitudid = p_solicitudid;
+        WHEN 'FIN_DEMORA' THEN
+            UPDATE pocketpc.solicitudes SET solicitud_demora_terminada = true WHERE solicitudid = p_solicitudid;
+        ELSE
+            NULL;
+    END CASE;
+    RETURN true;
+END $$ LANGUAGE plpgsql;
+
+-- Releases the invoice tied to a work order, recording who released it.
+CREATE FUNCTION pocketpc.ft_libera_factura_asociada_ot(p_codigoempleado text, p_solicitudid integer)
+RETURNS TABLE (solicitudid integer, codigo_empleado_libera_fact_ot text) AS $$
+    UPDATE pocketpc.solicitudes s SET factura_asociada_ot = false, codigo_empleado_libera_fact_ot = p_codigoempleado
+     WHERE s.solicitudid = p_solicitudid AND s.factura_asociada_ot
+    RETURNING s.solicitudid, s.codigo_empleado_libera_fact_ot;
+$$ LANGUAGE sql;
+
+-- Records who works on the requisition.
+CREATE FUNCTION pocketpc.sp_actualizar_codigoempleado_trabaja_requisicion(p_numerorequisicion integer, p_codigoempleado text)
+RETURNS boolean AS $$
+    WITH u AS (UPDATE public.requisiciones SET codigoempleado_trabaja_requisicion = p_codigoempleado
+                WHERE numerorequisicion = p_numerorequisicion RETURNING 1)
+    SELECT count(*) > 0 FROM u;
+$$ LANGUAGE sql;
+
+-- A named event of a requisition (INICIO_RECOLECCION … RECIBO_TRANSFERENCIA), logged.
+CREATE FUNCTION pocketpc.sp_registrar_evento_requisicion(p_numerorequisicion integer, p_evento text)
+RETURNS boolean AS $$
+    INSERT INTO pocketpc.eventos_requisiciones (numerorequisicion, evento) VALUES (p_numerorequisicion, p_evento);
+    SELECT true;
+$$ LANGUAGE sql;
+
+-- ---------------------------------------------------------------------------------------------
+-- The barcode reader (LectorCodigoBarra).
+
+-- How many products a barcode belongs to: 0 means the text is not a barcode (it is read as a
+-- product code), 1 one product, more than 1 several.
+CREATE FUNCTION pocketpc.sp_devuelve_conteo_codigobarra(p_codigobarra text)
+RETURNS bigint AS $$
+    SELECT count(DISTINCT codigoproducto) FROM public.productos_codigobarra WHERE codigobarra = trim(p_codigobarra);
+$$ LANGUAGE sql;
+
+-- A product read by its code at the branch: one unit, its shelf there and its first barcode.
+CREATE FUNCTION pocketpc.sp_devuelve_buscar_codigobarra_en_productos_lector(p_sucursal text, p_codigoproducto text)
+RETURNS TABLE (codigoproducto text, oem text, estante text, cantidad integer, codigobarra text, descripcion text, marca text) AS $$
+    SELECT p.codigoproducto, p.oem, coalesce(i.estante, ''), 1,
+           coalesce((SELECT min(b.codigobarra) FROM public.productos_codigobarra b WHERE b.codigoproducto = p.codigoproducto), ''),
+           p.descripcion, p.marca
+      FROM public.producto p LEFT JOIN public.inventario i ON i.codigoproducto = p.codigoproducto AND i.sucursal = p_sucursal
+     WHERE upper(p.codigoproducto) = upper(trim(p_codigoproducto));
+$$ LANGUAGE sql;
+
+-- The product a barcode belongs to, with the units that one scan of it counts.
+CREATE FUNCTION pocketpc.sp_devuelve_codigo_producto_encontrado_lector(p_sucursal text, p_codigobarra text)
+RETURNS TABLE (codigoproducto text, oem text, estante text, cantidad integer, codigobarra text, descripcion text, marca text) AS $$
+    SELECT p.codigoproducto, p.oem, coalesce(i.estante, ''), b.cantidad, b.codigobarra, p.descripcion, p.marca
+      FROM public.productos_codigobarra b JOIN public.producto p ON p.codigoproducto = b.codigoproducto
+      LEFT JOIN public.inventario i ON i.codigoproducto = p.codigoproducto AND i.sucursal = p_sucursal
+     WHERE b.codigobarra = trim(p_codigobarra)
+     ORDER BY p.codigoproducto;
+$$ LANGUAGE sql;
+
+-- The products that share a barcode, for the user to choose one.
+CREATE FUNCTION pocketpc.sp_devuelve_varios_productos_encontrados(p_codigobarra text)
+RETURNS TABLE (codigoproducto text, oem text, descripcion text) AS $$
+    SELECT p.codigoproducto, p.oem, p.descripcion
+      FROM public.productos_codigobarra b JOIN public.producto p ON p.codigoproducto = b.codigoproducto
+     WHERE b.codigobarra = trim(p_codigobarra)
+     ORDER BY p.codigoproducto;
+$$ LANGUAGE sql;
