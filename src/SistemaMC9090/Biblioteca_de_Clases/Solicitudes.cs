@@ -48,7 +48,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
             /// <summary>
             /// Personal de bodega encargado de entregar el paquete listo para ser enviado.
             /// </summary>
-            ENTREGA
+            ENTREGA, Abrir = 0, Cerrar = 1
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using System.Media;
 using System.Windows.Forms;
 
 using SistemaMC9090.Biblioteca_de_Clases;
-using SistemaMC9090.Biblioteca_de_Clases.Clases;
 
 using Galnelin.Core.Users_Login;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using SistemaMC9090.Entrega_Taller.Controles;
 using SistemaMC9090.Biblioteca_de_Clases;
-using SistemaMC9090.Configuracion;
 
 namespace SistemaMC9090.Entrega_Taller.Formularios
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SistemaMC9090.Bodega.ModuloTransferencias.Componentes.Datasets;
 using SistemaMC9090.Biblioteca_de_Clases;
-using SistemaMC9090.Bodega.ModuloDevoluciones.Formas;
 using OpenNETCF.Net.NetworkInformation;
 using System.Media;
 namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Datos;
 
 namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SistemaMC9090.Biblioteca_de_Clases.Bodega;
 using SistemaMC9090.Biblioteca_de_Clases;
 using System.Data;
-using SistemaMC9090.Biblioteca_de_Clases.Bodega.Reportes;
 
 
 

@@ -10,7 +10,7 @@ using SistemaMC9090.Bodega.ModuloTransferencias.Datasets;
 using SistemaMC9090.Bodega.Captura_de_Datos;
 using OpenNETCF.Net;
 using SistemaMC9090.Bodega.ModuloTransferencias.Formas;
-using SistemaMC9090.Biblioteca_de_Clases.Autorizaciones_Empleado;
+using static SistemaMC9090.Biblioteca_de_Clases.Autorizaciones_Empleado;
 using SistemaMC9090.Biblioteca_de_Clases.Bodega;
 
 namespace SistemaMC9090.Bodega.Transferencias.Formas

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SistemaMC9090.Biblioteca_de_Clases;
-using SistemaMC9090.Biblioteca_de_Clases.Autorizaciones_Empleado;
+using static SistemaMC9090.Biblioteca_de_Clases.Autorizaciones_Empleado;
 using SistemaMC9090.Bodega.Captura_de_Datos;
 using SistemaMC9090.Bodega.ModuloTransferencias.Componentes.Datasets;
 using SistemaMC9090.Bodega.ModuloTransferencias.Formas;
