@@ -7,10 +7,10 @@ namespace SistemaMC9090.Biblioteca_de_Clases
 {
     /// <summary>
     /// Colours the rows of a detail grid by the columns whose indexes the form sets (0 means the
-    /// grid has no such column), from when it is created: a row with a special reason is blue, one
-    /// with a reason grey, a complete row green, a row read beyond what was asked red, and a row
-    /// still short whose stock cannot cover what is asked yellow. The last instance made for a grid
-    /// replaces the one before.
+    /// grid has no such column): a row with a special reason is blue, one with a reason grey, a
+    /// complete row green, a row read beyond what was asked red, and a row still short whose stock
+    /// cannot cover what is asked yellow. It swaps the grid's text columns for columns that paint
+    /// their cells with the row's colour; a later instance made for the same grid takes them over.
     /// </summary>
     public class clManejadorDataGrid
     {
@@ -25,7 +25,6 @@ namespace SistemaMC9090.Biblioteca_de_Clases
             Comportamiento_EntregaPrestamos
         }
 
-        private static readonly Dictionary<DataGrid, clManejadorDataGrid> manejadores = new Dictionary<DataGrid, clManejadorDataGrid>();
         private readonly DataGrid grid;
 
         public ComportamientoDeLaClase Comportamiento_Clase { get; set; }
@@ -39,41 +38,70 @@ namespace SistemaMC9090.Biblioteca_de_Clases
         public clManejadorDataGrid(DataGrid pGrid)
         {
             grid = pGrid;
-            clManejadorDataGrid anterior;
-            if (manejadores.TryGetValue(grid, out anterior))
-                grid.Paint -= anterior.grid_Paint;
-            else
-                grid.Disposed += delegate { manejadores.Remove(grid); };
-            manejadores[grid] = this;
-            grid.Paint += grid_Paint;
-            grid.Invalidate();
+            // The table styles are taken out and put back, so that the grid binds the new columns.
+            DataGridTableStyle[] estilos = new DataGridTableStyle[grid.TableStyles.Count];
+            grid.TableStyles.CopyTo(estilos, 0);
+            foreach (DataGridTableStyle estilo in estilos)
+                grid.TableStyles.Remove(estilo);
+            foreach (DataGridTableStyle estilo in estilos)
+            {
+                List<DataGridColumnStyle> columnas = new List<DataGridColumnStyle>();
+                foreach (DataGridColumnStyle columna in estilo.GridColumnStyles)
+                {
+                    ColumnaColoreada coloreada = columna as ColumnaColoreada;
+                    DataGridTextBoxColumn texto = columna as DataGridTextBoxColumn;
+                    if (coloreada == null && texto != null)
+                        coloreada = new ColumnaColoreada(texto);
+                    if (coloreada != null)
+                        coloreada.Manejador = this;
+                    columnas.Add(coloreada ?? columna);
+                }
+                estilo.GridColumnStyles.Clear();
+                estilo.GridColumnStyles.AddRange(columnas.ToArray());
+            }
+            foreach (DataGridTableStyle estilo in estilos)
+                grid.TableStyles.Add(estilo);
         }
 
-        private void grid_Paint(object sender, PaintEventArgs e)
+        /// <summary>
+        /// A text column that paints its cell with the colour its grid's manager gives the row.
+        /// </summary>
+        private class ColumnaColoreada : DataGridTextBoxColumn
         {
-            if (grid.DataSource == null || grid.BindingContext == null)
-                return;
-            int filas = grid.BindingContext[grid.DataSource, grid.DataMember].Count;
-            for (int fila = 0; fila < filas; fila++)
+            public clManejadorDataGrid Manejador;
+
+            public ColumnaColoreada(DataGridTextBoxColumn pColumna)
             {
-                Rectangle celda = grid.GetCellBounds(fila, 0);
-                if (celda.Bottom < 0 || celda.Top > grid.ClientSize.Height || celda.Height == 0)
-                    continue;
-                Color? color = ColorDeFila(fila);
+                MappingName = pColumna.MappingName;
+                HeaderText = pColumna.HeaderText;
+                Width = pColumna.Width;
+                Format = pColumna.Format;
+                FormatInfo = pColumna.FormatInfo;
+                NullText = pColumna.NullText;
+                ReadOnly = pColumna.ReadOnly;
+                Alignment = pColumna.Alignment;
+            }
+
+            protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
+            {
+                Color? color = Manejador.grid.IsSelected(rowNum) ? null : Manejador.ColorDeFila(rowNum);
                 if (color == null)
-                    continue;
-                using (SolidBrush brocha = new SolidBrush(Color.FromArgb(90, color.Value)))
-                    e.Graphics.FillRectangle(brocha, celda.Left, celda.Top, grid.ClientSize.Width - celda.Left, celda.Height);
+                {
+                    base.Paint(g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);
+                    return;
+                }
+                using (SolidBrush brocha = new SolidBrush(color.Value))
+                    base.Paint(g, bounds, source, rowNum, brocha, foreBrush, alignToRight);
             }
         }
 
         private Color? ColorDeFila(int fila)
         {
             if (Indice_Columna_Razon_Especial > 0 && Valor(fila, Indice_Columna_Razon_Especial) == "True")
-                return Color.DeepSkyBlue;
+                return Color.LightSkyBlue;
             string razon = Indice_Columna_Razon > 0 ? Valor(fila, Indice_Columna_Razon) : "";
             if (razon != "" && razon != "0")
-                return Color.Gray;
+                return Color.LightGray;
             if (Indice_Columna_Diferencias <= 0)
                 return null;
 
@@ -81,15 +109,15 @@ namespace SistemaMC9090.Biblioteca_de_Clases
             if (Comportamiento_Clase != ComportamientoDeLaClase.Comportamiento_EntregaPrestamos)
                 falta = -falta;
             if (falta == 0)
-                return Color.LimeGreen;
+                return Color.LightGreen;
             if (falta < 0)
-                return Color.Red;
+                return Color.LightCoral;
             if (Indice_Columna_Inventario > 0)
             {
                 int pedido = Indice_Columna_Cantidad_Requerida_Pendiente > 0 ? Numero(fila, Indice_Columna_Cantidad_Requerida_Pendiente) : falta;
                 int enTransito = Indice_Columna_Cantidad_En_Transito > 0 ? Numero(fila, Indice_Columna_Cantidad_En_Transito) : 0;
                 if (Numero(fila, Indice_Columna_Inventario) + enTransito < pedido)
-                    return Color.Yellow;
+                    return Color.Khaki;
             }
             return null;
         }
