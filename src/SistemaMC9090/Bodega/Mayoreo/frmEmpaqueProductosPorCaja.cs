@@ -36,7 +36,7 @@ namespace SistemaMC9090.Bodega.Mayoreo
             if (caja.CajaID == null)
             {
                 CajasdeMensajes.AvisoError("No se pudo recuperar la caja " + sCajaID + ".");
-                this.Close();
+                this.DialogResult = DialogResult.Cancel;
                 return;
             }
             txtCodigoBarra.Focus();
