@@ -280,3 +280,18 @@ RETURNS TABLE (codigoproducto text, oem text, descripcion text) AS $$
      WHERE b.codigobarra = trim(p_codigobarra)
      ORDER BY p.codigoproducto;
 $$ LANGUAGE sql;
+
+-- ---------------------------------------------------------------------------------------------
+-- Shelves (locations) of each branch, used by capture, storing and supervising.
+
+CREATE TABLE pocketpc.ubicaciones (
+    sucursal text NOT NULL,
+    estante text NOT NULL,
+    PRIMARY KEY (sucursal, estante)
+);
+
+-- Whether the code read is a shelf of the branch rather than a product.
+CREATE FUNCTION pocketpc.sp_es_ubicacion_producto(p_estante text, p_sucursal text)
+RETURNS boolean AS $$
+    SELECT EXISTS (SELECT 1 FROM pocketpc.ubicaciones WHERE sucursal = p_sucursal AND upper(estante) = upper(trim(p_estante)));
+$$ LANGUAGE sql;

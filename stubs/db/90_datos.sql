@@ -64,3 +64,9 @@ VALUES ('P-0001', '7501000000017', 1), ('P-0002', '7501000000024', 1), ('P-0003'
        ('P-0002', '7501000000999', 1), ('P-0003', '7501000000999', 1);
 INSERT INTO public.oemsecundario (codigoproducto, oem, marca)
 VALUES ('P-0001', 'OEM-1001-B', 'MANN'), ('P-0002', 'OEM-1002-B', 'BENDIX');
+
+-- Shelves: every shelf that holds stock, and a few empty ones.
+INSERT INTO pocketpc.ubicaciones (sucursal, estante)
+SELECT DISTINCT sucursal, estante FROM public.inventario WHERE estante IS NOT NULL;
+INSERT INTO pocketpc.ubicaciones (sucursal, estante)
+VALUES ('01', 'D-01-01'), ('01', 'D-01-02'), ('01', 'D-02-01'), ('02', 'D-01-01'), ('80', 'M-03-01');
