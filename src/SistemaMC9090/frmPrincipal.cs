@@ -469,6 +469,7 @@ namespace SistemaMC9090
 
             CodigoEmpleadoLogin = login.CodigoEmpleadoLogueado;
             Usuario_Logueado = login.Usuario_Logueado;
+            Sistema_Operativo = login.Sistema_Operativo;
             SistemaMC9090.Biblioteca_de_Clases.Empleado empleado = new Biblioteca_de_Clases.Empleado();
             empleado.RecuperarRegistroPorCodigoEmpleado(CodigoEmpleadoLogin.Trim());
 

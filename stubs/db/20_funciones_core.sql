@@ -295,3 +295,10 @@ CREATE FUNCTION pocketpc.sp_es_ubicacion_producto(p_estante text, p_sucursal tex
 RETURNS boolean AS $$
     SELECT EXISTS (SELECT 1 FROM pocketpc.ubicaciones WHERE sucursal = p_sucursal AND upper(estante) = upper(trim(p_estante)));
 $$ LANGUAGE sql;
+
+-- Whether the employee's database user is a super user (ConfiguracionSistema lets only those
+-- change the device's row).
+CREATE FUNCTION planilla.ft_verifica_permisos_super_user(p_user_name text)
+RETURNS boolean AS $$
+    SELECT coalesce((SELECT rolsuper FROM pg_roles WHERE rolname = p_user_name), false);
+$$ LANGUAGE sql;

@@ -17,7 +17,7 @@ INSERT INTO pocketpc.clientes_moviles (mac_address, pc_descripcion, sucursal_pre
 VALUES ('02:4D:43:90:90:01', 'MC9090 de prueba', '01', false, 'sistemamc9090', 'localhost', 5432, 'Windows Mobile');
 
 -- Employees. Passwords are stored as the program stores them, Base64 of the UTF-16 text:
--- 0001 clave1, 0002 clave2, 0003 clave3 (disabled), 0004 clave4 (expired), 0005 clave5, 8001 clave80.
+-- 0001 clave1, 0002 clave2 (database super user, usuario_db postgres), 0003 clave3 (disabled), 0004 clave4 (expired), 0005 clave5, 8001 clave80.
 INSERT INTO planilla.empleados (codigoempleado, primernombre, segundonombre, primerapellido, segundoapellido, direccion,
                                 telefono, celular, inhabilitado, sucursal, clave, codigopublico, fechanacimiento, sexo, puesto)
 VALUES ('0001', 'Juan', 'Carlos', 'Perez', 'Soto', 'Col. Centro', '2222-0001', '9999-0001', false, '01', NULL, 'P0001', '1985-03-01', 'M', 'Bodeguero'),
@@ -27,12 +27,12 @@ VALUES ('0001', 'Juan', 'Carlos', 'Perez', 'Soto', 'Col. Centro', '2222-0001', '
        ('0005', 'Luis', NULL, 'Martinez', NULL, 'Col. Alameda', '2222-0005', '9999-0005', false, '01', NULL, 'P0005', '1983-05-30', 'M', 'Tecnico'),
        ('8001', 'Rosa', NULL, 'Mejia', NULL, 'Col. Tepeyac', '2222-8001', '9999-8001', false, '80', NULL, 'P8001', '1987-09-09', 'F', 'Bodeguero');
 INSERT INTO planilla.usuarios_login (codigoempleado, pass, alias, usuario_db, nombre_corto, fecha_cambio_clave)
-VALUES ('0001', 'YwBsAGEAdgBlADEA', 'jperez', 'postgres', 'Juan Perez', now()),
+VALUES ('0001', 'YwBsAGEAdgBlADEA', 'jperez', 'jperez', 'Juan Perez', now()),
        ('0002', 'YwBsAGEAdgBlADIA', 'mlopez', 'postgres', 'Maria Lopez', now()),
-       ('0003', 'YwBsAGEAdgBlADMA', 'pgomez', 'postgres', 'Pedro Gomez', now()),
-       ('0004', 'YwBsAGEAdgBlADQA', 'adiaz', 'postgres', 'Ana Diaz', now() - interval '60 days'),
-       ('0005', 'YwBsAGEAdgBlADUA', 'lmartinez', 'postgres', 'Luis Martinez', now()),
-       ('8001', 'YwBsAGEAdgBlADgAMAA=', 'rmejia', 'postgres', 'Rosa Mejia', now());
+       ('0003', 'YwBsAGEAdgBlADMA', 'pgomez', 'pgomez', 'Pedro Gomez', now()),
+       ('0004', 'YwBsAGEAdgBlADQA', 'adiaz', 'adiaz', 'Ana Diaz', now() - interval '60 days'),
+       ('0005', 'YwBsAGEAdgBlADUA', 'lmartinez', 'lmartinez', 'Luis Martinez', now()),
+       ('8001', 'YwBsAGEAdgBlADgAMAA=', 'rmejia', 'rmejia', 'Rosa Mejia', now());
 
 -- Authorization levels: 0001 and 0002 may take counts (18), supervise storing (21) and sign
 -- proforma transfers (8); 0002 may also request requisitions.

@@ -44,7 +44,7 @@ namespace SistemaMC9090.Bodega.Utilitarios
                     @"update pocketpc.clientes_moviles
                          set sucursal_predeterminada = @sucursal,
                              hilo_escucha_requisiciones = @hilo
-                       where upper(mac_address::varchar) = upper(@mac)",
+                       where mac_address = @mac::macaddr",
                     new string[] { "sucursal", "hilo", "mac" },
                     new object[] { txtSucursal.Text.Trim(), chkAlarmaRequisiciones.Checked, sMacAddress });
                 CajasdeMensajes.AvisoNormal("Configuración guardada. Se aplicará al reiniciar la aplicación.");
