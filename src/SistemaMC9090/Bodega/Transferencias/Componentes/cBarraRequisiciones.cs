@@ -339,7 +339,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Componentes
 
 		private void AbrirFilaActualRequisicion()
 		{
-			    if (grdDetalleRequisiciones.CurrentRowIndex != -1)
+			    // The list's position is -1 when it is empty (Mono's DataGrid reports CurrentRowIndex 0 then).
+			    if (grdDetalleRequisiciones.BindingContext[grdDetalleRequisiciones.DataSource].Position != -1)
 			    {
 				    grdDetalleRequisiciones.Select(grdDetalleRequisiciones.CurrentRowIndex);
 
@@ -657,6 +658,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Componentes
             // grdPedidosLocales
             // 
             this.grdPedidosLocales.BackgroundColor = System.Drawing.Color.FromArgb(((byte)(128)), ((byte)(128)), ((byte)(128)));
+            this.grdPedidosLocales.ContextMenu = this.menuPedidosLocales;
             this.grdPedidosLocales.DataSource = this.dsRequisiciones1;
             this.grdPedidosLocales.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdPedidosLocales.Location = new System.Drawing.Point(0, 0);
@@ -867,7 +869,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Componentes
 
 		private void TrabajarConFilaSolicitudActual()
 		{
-			if (grdPedidosLocales.CurrentRowIndex != -1)
+			if (grdPedidosLocales.BindingContext[grdPedidosLocales.DataSource].Position != -1)
 			{
 				// Column 3 of the local orders grid is solicitudid, because dataGridTableStyle2
 				// adds its columns in the order numerodocumento, nombreempleado, fechahora,

@@ -1,0 +1,292 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using SistemaMC9090.Biblioteca_de_Clases;
+using SistemaMC9090.Bodega.Mayoreo;
+using SistemaMC9090.Bodega.ModuloTransferencias.Formas;
+using SistemaMC9090.Bodega.Transferencias.Componentes;
+using SistemaMC9090.Bodega.Transferencias.Formas;
+using Xunit;
+
+namespace SistemaMC9090.Tests
+{
+    /// <summary>
+    /// The requisition bar of the main screen (cBarraRequisiciones), as frmPrincipal holds it and
+    /// sets it up after the login, for employee 0001 of branch 01 unless a test says otherwise.
+    /// </summary>
+    public class BarraTests
+    {
+        static readonly string Raiz = BuscarRaiz();
+
+        static string BuscarRaiz()
+        {
+            string raiz = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(raiz, "stubs", "requisiciones")))
+                raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
+            return raiz;
+        }
+
+        /// <summary>
+        /// frmPrincipal with its bar set up as its Load does after the login. Load itself asks for
+        /// the login and the device's LAN, so the bar is shown on a plain form instead; frmPrincipal
+        /// keeps handling the bar's events.
+        /// </summary>
+        sealed class Pantalla : IDisposable
+        {
+            public readonly frmPrincipal Principal = new frmPrincipal();
+            public readonly Form Forma = new Form();
+            public readonly cBarraRequisiciones Barra;
+
+            public Pantalla(string sucursal = "01", string codigo = "0001")
+            {
+                Barra = Ui.Campo<cBarraRequisiciones>(Principal, "cBarraRequisiciones1");
+                var servidor = new ServidorConfiguracion();
+                servidor.RecuperarRegistro(sucursal);
+                Barra.Sucursal = sucursal;
+                Barra.ConfiguracionServidor = servidor;
+                Barra.CodigoEmpleadoLogin = codigo;
+                Barra.NombreEmpleadoLogin = "Juan Perez";
+                Barra.construiControlEntregaTaller();
+                Forma.Controls.Add(Barra);
+                Forma.Show();
+            }
+
+            public void Dispose()
+            {
+                Forma.Dispose();
+                Principal.Dispose();
+            }
+        }
+
+        /// <summary>A table of the bar's dataset: Requisiciones or PedidosLocales.</summary>
+        static DataTable Tabla(cBarraRequisiciones barra, string nombre)
+        {
+            return Ui.Campo<DataSet>(barra, "dsRequisiciones1").Tables[nombre];
+        }
+
+        /// <summary>Selects the grid's row whose column holds the value.</summary>
+        static void Seleccionar(DataGrid grid, int columna, object valor)
+        {
+            int filas = ((DataTable)grid.DataSource).Rows.Count;
+            for (int i = 0; i < filas; i++)
+                if (Convert.ToString(grid[i, columna]) == Convert.ToString(valor))
+                {
+                    grid.CurrentRowIndex = i;
+                    return;
+                }
+            throw new Exception("no row " + valor);
+        }
+
+        static List<string> Valores(DataTable tabla, string columna)
+        {
+            return tabla.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[columna])).ToList();
+        }
+
+        static DataTable Sql(string sql, params object[] valores)
+        {
+            return new WebServices().getSelectReturnDataTable(sql, valores.Select((v, i) => "p" + i).ToArray(), valores);
+        }
+
+        [Fact]
+        public void RequisicionesSeLlenanYAbrenSuMenuDeOpciones()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var barra = pantalla.Barra;
+                var grid = barra.grdDetalleRequisiciones;
+                Ui.Llamar(barra, "cmdRecargar_Click", null, EventArgs.Empty);
+
+                var requisiciones = Tabla(barra, "Requisiciones");
+                var numeros = Valores(requisiciones, "numerorequisicion");
+                Assert.Contains("5001", numeros);
+                Assert.Contains("5002", numeros);
+                Assert.DoesNotContain("5003", numeros);
+                Assert.DoesNotContain("5004", numeros);
+                DataRow fila = requisiciones.Rows[numeros.IndexOf("5001")];
+                Assert.Equal("02", fila["solicita"]);
+                Assert.Equal("Falta de existencia", fila["razon"]);
+
+                Seleccionar(grid, 0, 5001);
+                frmBarraRequisicionMenuOpciones menu = null;
+                Ui.Respondiendo(() => Ui.Llamar(barra, "grdDetalleRequisiciones_KeyDown", grid, new KeyEventArgs(Keys.Enter)), f =>
+                {
+                    if (f is frmBarraRequisicionMenuOpciones) menu = (frmBarraRequisicionMenuOpciones)f;
+                    return DialogResult.Cancel;
+                });
+                Assert.NotNull(menu);
+                Assert.Equal(5001, menu.Pro_NumeroRequisicion);
+                Assert.Equal("01", menu.proSucursal);
+                Assert.Equal("0001", Sql("select codigoempleado_trabaja_requisicion from public.requisiciones where numerorequisicion = 5001").Rows[0][0]);
+
+                // The context menu reloads it.
+                Sql("insert into public.requisiciones (numerorequisicion, sucursalsolicitante, sucursalsolicitada, estado) values (5009, '02', '01', 1)");
+                try
+                {
+                    grid.ContextMenu.MenuItems[1].PerformClick();
+                    Assert.Contains("5009", Valores(Tabla(barra, "Requisiciones"), "numerorequisicion"));
+                }
+                finally { Sql("delete from public.requisiciones where numerorequisicion = 5009"); }
+            }
+        }
+
+        [Fact]
+        public void SinFilaSeleccionadaAvisaEnAmbasPestanas()
+        {
+            using (var pantalla = new Pantalla("99"))
+            {
+                var barra = pantalla.Barra;
+                barra.LlenarBarraRequisiciones(3);
+                var textos = Ui.Aceptando(() =>
+                {
+                    Ui.Llamar(barra, "grdDetalleRequisiciones_DoubleClick", barra.grdDetalleRequisiciones, EventArgs.Empty);
+                    Ui.Llamar(barra, "menuItem2_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "Debe seleccionar una Requisición", "Debe seleccionar una solicitud" }, textos);
+            }
+        }
+
+        [Fact]
+        public void PedidosLocalesSeLlenanYSeRecarganDesdeElBotonYElMenu()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var barra = pantalla.Barra;
+                barra.tbPrincipal.SelectedIndex = 1;
+                Ui.Llamar(barra, "cmdRecargar_Click", null, EventArgs.Empty);
+
+                var pedidos = Tabla(barra, "PedidosLocales");
+                var ids = Valores(pedidos, "solicitudid");
+                Assert.Contains("5001", ids);
+                Assert.Contains("5002", ids);
+                Assert.Contains("5003", ids);
+                Assert.DoesNotContain("5004", ids);
+                Assert.DoesNotContain("5005", ids);
+                DataRow ot = pedidos.Rows[ids.IndexOf("5003")];
+                Assert.Equal("Luis Martinez", ot["nombreempleado"]);
+                Assert.Equal("FA-5003", ot["numerodocumento"]);
+                Assert.Equal("True", Convert.ToString(ot["factura_asociada_ot"]));
+
+                var grid = Ui.Campo<DataGrid>(barra, "grdPedidosLocales");
+                Sql("update pocketpc.solicitudes set estado_solicitud = 3 where solicitudid = 5002");
+                try
+                {
+                    grid.ContextMenu.MenuItems[1].PerformClick();
+                    Assert.DoesNotContain("5002", Valores(Tabla(barra, "PedidosLocales"), "solicitudid"));
+                }
+                finally { Sql("update pocketpc.solicitudes set estado_solicitud = 1 where solicitudid = 5002"); }
+            }
+        }
+
+        /// <summary>Works the local order with the trigger given, answering with responder.</summary>
+        static List<string> Trabajar(Pantalla pantalla, int solicitudid, Action<cBarraRequisiciones, DataGrid> disparar, Func<Form, DialogResult> responder)
+        {
+            var barra = pantalla.Barra;
+            var grid = Ui.Campo<DataGrid>(barra, "grdPedidosLocales");
+            barra.LlenarBarraRequisiciones(2);
+            Seleccionar(grid, 3, solicitudid);
+            return Ui.Respondiendo(() => disparar(barra, grid), responder);
+        }
+
+        /// <summary>Keeps each form of type T that opens and cancels it; Yes to anything else.</summary>
+        static Func<Form, DialogResult> Cancelando<T>(List<T> abiertas) where T : Form
+        {
+            return f =>
+            {
+                if (!(f is T)) return DialogResult.Yes;
+                abiertas.Add((T)f);
+                return DialogResult.Cancel;
+            };
+        }
+
+        static DataTable Eventos(int solicitudid)
+        {
+            return Sql("select tipo_evento, codigoempleado, fecha_hora_inicio is not null as inicio, fecha_hora_fin is not null as fin from pocketpc.tiempos_eventos where id_pedido_requisicion = @p0 and tipo_solicitud = 0 order by id", solicitudid);
+        }
+
+        [Fact]
+        public void UnPrestamoAbreElMenuDePedidosLocales()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var abiertas = new List<frmMenuOpcionesPedidosLocales>();
+                Trabajar(pantalla, 5001, (barra, grid) => grid.ContextMenu.MenuItems[0].PerformClick(), Cancelando(abiertas));
+                var menu = Assert.Single(abiertas);
+                Assert.Equal("5001", Ui.Campo<TextBox>(menu, "txtNumSolicitud").Text);
+                Assert.Equal("PR-5001", Ui.Campo<TextBox>(menu, "txtNumDocumento").Text);
+                Assert.Equal("Luis Martinez", Ui.Campo<TextBox>(menu, "txtSolicitante").Text);
+                Assert.Equal("0005", menu.Pro_CodigoEmpleadoSolicitante);
+                Assert.Equal("Juan Perez", Ui.Campo<Label>(menu, "lblUsuarioActual").Text);
+                DataTable eventos = Eventos(5001);
+                Assert.Equal(1, eventos.Rows.Count);
+                Assert.Equal(0, eventos.Rows[0]["tipo_evento"]);
+                Assert.Equal("0001", eventos.Rows[0]["codigoempleado"]);
+                Assert.Equal(true, eventos.Rows[0]["inicio"]);
+                DataTable solicitud = Sql("select codigoempleado_trabajo_solicitud, estado_solicitud from pocketpc.solicitudes where solicitudid = 5001");
+                Assert.Equal("0001", solicitud.Rows[0][0]);
+                Assert.Equal(2, solicitud.Rows[0][1]);
+            }
+        }
+
+        [Fact]
+        public void UnaFacturaDeLaSucursalAbreSuRecoleccion()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var abiertas = new List<frmMantenimientoPedidosLocales_PedidosPrestamos>();
+                Trabajar(pantalla, 5002, (barra, grid) => Ui.Llamar(barra, "grdPedidosLocales_KeyDown", grid, new KeyEventArgs(Keys.Enter)), Cancelando(abiertas));
+                var forma = Assert.Single(abiertas);
+                Assert.Equal("5002", Ui.Campo<TextBox>(forma, "txtNumeroRequisicion").Text);
+                Assert.Equal("01", Ui.Campo<TextBox>(forma, "txtSucursal").Text);
+                Assert.Equal("Maria Lopez", Ui.Campo<Label>(forma, "lblSolicitante").Text);
+                Assert.Equal("FA-5002", forma.v_numero_factura);
+                Assert.Equal(0, forma.v_id_orden_trabajo);
+                DataTable eventos = Eventos(5002);
+                Assert.Equal(0, eventos.Rows[0]["tipo_evento"]);
+                Assert.Equal(true, eventos.Rows[0]["inicio"]);
+                Assert.Equal(1, eventos.Rows[1]["tipo_evento"]);
+                Assert.Equal(true, eventos.Rows[1]["fin"]);
+                DataTable recoleccion = Sql("select codigoempleado, solicitud_recoleccion_iniciada from pocketpc.recolecciones where solicitudid = 5002");
+                Assert.Equal("0001", recoleccion.Rows[0][0]);
+                Assert.Equal(true, recoleccion.Rows[0][1]);
+            }
+        }
+
+        [Fact]
+        public void UnaFacturaConOrdenDeTrabajoSeLibera()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var textos = Trabajar(pantalla, 5003, (barra, grid) => Ui.Llamar(barra, "grdPedidosLocales_DoubleClick", grid, EventArgs.Empty), f => DialogResult.Yes);
+                Assert.Equal(new[] { "Desea Liberar esta Solicitud que fue Asociada una OT?", "Liberada con exito!" }, textos);
+                DataTable solicitud = Sql("select factura_asociada_ot, codigo_empleado_libera_fact_ot from pocketpc.solicitudes where solicitudid = 5003");
+                Assert.Equal(false, solicitud.Rows[0][0]);
+                Assert.Equal("0001", solicitud.Rows[0][1]);
+                var pedidos = Tabla(pantalla.Barra, "PedidosLocales");
+                Assert.Equal("False", Convert.ToString(pedidos.Rows[Valores(pedidos, "solicitudid").IndexOf("5003")]["factura_asociada_ot"]));
+            }
+        }
+
+        [Fact]
+        public void UnPedidoDeMayoreoAbreSuMenu()
+        {
+            using (var pantalla = new Pantalla("80", "8001"))
+            {
+                var abiertas = new List<frmMenuPrincipalMayoreo>();
+                Trabajar(pantalla, 5004, (barra, grid) => Ui.Llamar(barra, "grdPedidosLocales_Click", grid, EventArgs.Empty), Cancelando(abiertas));
+                var menu = Assert.Single(abiertas);
+                Assert.Equal(5004, Ui.Campo<int>(menu, "iSolicitudID"));
+                Assert.Equal("80", Ui.Campo<string>(menu, "sSucursal"));
+                Assert.Equal("8001", menu.PRO_codigoEmpleado);
+                Assert.Equal(1, Eventos(5004).Rows.Count);
+                Assert.Equal(0, Sql("select * from pocketpc.recolecciones where solicitudid = 5004").Rows.Count);
+            }
+        }
+    }
+}
