@@ -288,5 +288,203 @@ namespace SistemaMC9090.Tests
                 Assert.Equal(0, Sql("select * from pocketpc.recolecciones where solicitudid = 5004").Rows.Count);
             }
         }
+
+        [Fact]
+        public void LosBotonesAbrenSusFormas()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var barra = pantalla.Barra;
+                var cajas = new List<frmCreacionCajaMaestra>();
+                Ui.Respondiendo(() => Ui.Llamar(barra, "cmdCrearCajaMaestra_Click", null, EventArgs.Empty), Cancelando(cajas));
+                var caja = Assert.Single(cajas);
+                Assert.Equal("0001", Ui.Campo<string>(caja, "sCodigoEmpleadoLogin"));
+                Assert.Equal("Juan Perez", Ui.Campo<string>(caja, "sNombreEmpleadoLogin"));
+                Assert.Equal("01", Ui.Campo<string>(caja, "sSucursal"));
+
+                var guias = new List<frmOpcionesGuiaMaestra>();
+                Ui.Respondiendo(() => Ui.Llamar(barra, "cmdGuia_Click", null, EventArgs.Empty), Cancelando(guias));
+                var guia = Assert.Single(guias);
+                Assert.Equal("0001", Ui.Campo<string>(guia, "sCodigoEmpleadoLogin"));
+                Assert.Equal("01", Ui.Campo<string>(guia, "sSucursal"));
+
+                // "Entregar": the badge read in the first form goes to the delivery form.
+                var entregas = new List<frmEntregaProducto_PedidosPrestamos>();
+                var entregar = Cancelando(entregas);
+                Ui.Respondiendo(() => Ui.Llamar(barra, "cmdEntregarProductoPrestamo_Click", null, EventArgs.Empty), f =>
+                {
+                    var lectura = f as frmLecturaCodigoBarraRecibeProductoPrestamo;
+                    if (lectura == null) return entregar(f);
+                    lectura.txtCodigoBarras.Text = "0005";
+                    lectura.txtNombreSolicitoProducto.Text = "Luis Martinez";
+                    return DialogResult.OK;
+                });
+                var entrega = Assert.Single(entregas);
+                Assert.Equal("0005", Ui.Campo<TextBox>(entrega, "txtCodigoEmpleadoEntregar").Text);
+                Assert.Equal("Luis Martinez", Ui.Campo<TextBox>(entrega, "txtEntregarA").Text);
+                Assert.Equal("0001", Ui.Campo<string>(entrega, "sCodigoEmpleadoLogueado"));
+                Assert.Equal("01", Ui.Campo<TextBox>(entrega, "txtSucursal").Text);
+
+                // "Recibir": a return saved (OK) reloads the local orders.
+                Tabla(barra, "PedidosLocales").Clear();
+                var lecturas = new List<frmLeerCodigoEmpleadoScan>();
+                Ui.Respondiendo(() => Ui.Llamar(barra, "cmdRecibirProductoPrestamo_Click", null, EventArgs.Empty), f =>
+                {
+                    if (f is frmLeerCodigoEmpleadoScan) lecturas.Add((frmLeerCodigoEmpleadoScan)f);
+                    return DialogResult.OK;
+                });
+                var recibe = Assert.Single(lecturas);
+                Assert.Equal("0001", Ui.Campo<string>(recibe, "sCodigoEmpleadoLogin"));
+                Assert.Equal("Juan Perez", Ui.Campo<string>(recibe, "sNombreEmpleadoLogin"));
+                Assert.Equal("01", Ui.Campo<string>(recibe, "sSucursal"));
+                Assert.Contains("5001", Valores(Tabla(barra, "PedidosLocales"), "solicitudid"));
+                Assert.Equal(1, barra.tbPrincipal.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void LasPestanasCambianLosBotonesYEntregaTallerEnfocaElCarnet()
+        {
+            using (var pantalla = new Pantalla())
+            {
+                var barra = pantalla.Barra;
+                var entrega = Ui.Campo<SistemaMC9090.Entrega_Taller.Controles.ctl_inicio_entrega>(barra, "ctl_inicio_entrega1");
+                Assert.Equal("01", Ui.Campo<string>(entrega, "sSucursal"));
+                Assert.Equal("0001", Ui.Campo<string>(entrega, "sCodigoEmpleadoLogueado"));
+
+                barra.tbPrincipal.SelectedIndex = 2;
+                Assert.True(entrega.txtCarretillaCarnet.Focused);
+                Assert.True(Ui.Campo<Button>(barra, "cmdEntregarProductoPrestamo").Visible);
+                Assert.True(Ui.Campo<Button>(barra, "cmdRecibirProductoPrestamo").Visible);
+                Assert.False(Ui.Campo<Button>(barra, "cmdCrearCajaMaestra").Visible);
+
+                barra.tbPrincipal.SelectedIndex = 0;
+                Assert.True(Ui.Campo<Button>(barra, "cmdCrearCajaMaestra").Visible);
+                Assert.True(Ui.Campo<Button>(barra, "cmdGuia").Visible);
+                Assert.False(Ui.Campo<Button>(barra, "cmdEntregarProductoPrestamo").Visible);
+            }
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // The listener, with the requisition-server stand-in (stubs/requisiciones).
+
+        /// <summary>A port free for both UDP and TCP on this machine.</summary>
+        static int PuertoLibre()
+        {
+            while (true)
+            {
+                using (var udp = new UdpClient(0))
+                {
+                    int puerto = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+                    var tcp = new TcpListener(IPAddress.Any, puerto);
+                    try { tcp.Start(); tcp.Stop(); return puerto; }
+                    catch (SocketException) { }
+                }
+            }
+        }
+
+        /// <summary>The stand-in sends the notice and returns the device's acknowledgement.</summary>
+        static string Avisar(int puerto, string aviso)
+        {
+            string script = Path.Combine(Raiz, "stubs", "requisiciones", "requisiciones.py");
+            using (var servidor = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + puerto + " " + aviso)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            }))
+            {
+                string respuesta = servidor.StandardOutput.ReadToEnd();
+                servidor.WaitForExit();
+                Assert.Equal(0, servidor.ExitCode);
+                return respuesta.Trim();
+            }
+        }
+
+        /// <summary>Runs the screen's messages until listo holds, ten seconds at most.</summary>
+        static void Esperar(Func<bool> listo)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(10);
+            while (!listo() && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(listo());
+        }
+
+        /// <summary>
+        /// Runs prueba with the bar listening on a free port (branch 01's servidor row points at
+        /// it meanwhile) and the null sound device, and ends the listener afterwards. avisos gets
+        /// the name of each reload event the bar raises.
+        /// </summary>
+        static void Escuchando(Action<cBarraRequisiciones, int, List<string>> prueba)
+        {
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Raiz, "stubs", "sonido", "asound.conf"));
+            int puerto = PuertoLibre();
+            Sql("update pocketpc.servidor set puertorequisiciones = @p0 where sucursal = '01'", puerto);
+            try
+            {
+                using (var pantalla = new Pantalla())
+                {
+                    var barra = pantalla.Barra;
+                    var avisos = new List<string>();
+                    barra.RecargarDatos += (s, e) => avisos.Add("RecargarDatos");
+                    barra.RecargarDatosRequisiciones += (s, e) => avisos.Add("RecargarDatosRequisiciones");
+                    barra.RecargarDatosPedidosLocales += (s, e) => avisos.Add("RecargarDatosPedidosLocales");
+                    barra.IniciarHiloEscuchaRequisiciones();
+                    try { prueba(barra, puerto, avisos); }
+                    finally { barra.CerrarConexiones(); }
+                    Assert.True(Ui.Campo<Thread>(barra, "hilo").Join(5000));
+                }
+            }
+            finally { Sql("update pocketpc.servidor set puertorequisiciones = 9200 where sucursal = '01'"); }
+        }
+
+        [Fact]
+        public void ElAvisoDelServidorSeConfirmaYRecargaLaBarra()
+        {
+            Escuchando((barra, puerto, avisos) =>
+            {
+                DataTable requisiciones = Tabla(barra, "Requisiciones"), pedidos = Tabla(barra, "PedidosLocales");
+                Assert.NotEmpty(requisiciones.Rows);
+                Assert.NotEmpty(pedidos.Rows);
+
+                var casos = new[] { new[] { "2%0", "RecargarDatosRequisiciones", "Requisiciones", "0" },
+                                    new[] { "0%3", "RecargarDatosPedidosLocales", "PedidosLocales", "1" },
+                                    new[] { "1%1", "RecargarDatos", "Requisiciones PedidosLocales", "0" } };
+                foreach (var caso in casos)
+                {
+                    requisiciones.Clear();
+                    pedidos.Clear();
+                    avisos.Clear();
+                    Assert.Equal("Ok, gracias gran servidor de Requisiciones, Handheld de Juan Perez", Avisar(puerto, caso[0]));
+                    Esperar(() => avisos.Count > 0);
+                    Assert.Equal(new[] { caso[1] }, avisos);
+                    Assert.Equal(caso[2].Contains("Requisiciones"), requisiciones.Rows.Count > 0);
+                    Assert.Equal(caso[2].Contains("PedidosLocales"), pedidos.Rows.Count > 0);
+                    Assert.Equal(int.Parse(caso[3]), barra.tbPrincipal.SelectedIndex);
+                }
+            });
+        }
+
+        [Fact]
+        public void UnAvisoIlegibleSeConfirmaMuestraElErrorYSigueEscuchando()
+        {
+            Escuchando((barra, puerto, avisos) =>
+            {
+                var errores = new List<string>();
+                Ui.Respondiendo(() =>
+                {
+                    Assert.StartsWith("Ok, gracias", Avisar(puerto, "hola"));
+                    Esperar(() => errores.Count > 0);
+                }, f => { errores.Add(Ui.Texto(f)); return DialogResult.OK; });
+                Assert.StartsWith("No se pudo establece la conexion con el servidor de requisiciones.", Assert.Single(errores));
+                Assert.Empty(avisos);
+
+                Avisar(puerto, "1%0");
+                Esperar(() => avisos.Count > 0);
+                Assert.Equal(new[] { "RecargarDatosRequisiciones" }, avisos);
+            });
+        }
     }
 }
