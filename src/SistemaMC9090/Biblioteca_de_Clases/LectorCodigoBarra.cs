@@ -87,7 +87,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                             frmAsociarNuevoCodigoBarra NuevoCodigo = new frmAsociarNuevoCodigoBarra(Codigo);
                             if (NuevoCodigo.ShowDialog() == DialogResult.OK)
                             {
-                                return false;
+                                return Leer(Codigo);
                             }
                         }
 
@@ -144,7 +144,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                         frmSeleccionarProducto Seleccion = new frmSeleccionarProducto(DS, Codigo);
                         if (Seleccion.ShowDialog() == DialogResult.OK)
                         {
-                            Leer(Seleccion.CodigoSeleccionado);
+                            return Leer(Seleccion.CodigoSeleccionado);
                         }
 
                         return false;
@@ -277,7 +277,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                             frmSeleccionarProducto Seleccion = new frmSeleccionarProducto(TablaProductos, Codigo);
                             if (Seleccion.ShowDialog() == DialogResult.OK)
                             {
-                                Leer(Seleccion.CodigoSeleccionado);
+                                return Leer(Seleccion.CodigoSeleccionado);
                             }
 
                         return false;

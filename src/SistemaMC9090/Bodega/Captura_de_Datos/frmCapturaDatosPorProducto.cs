@@ -614,6 +614,8 @@ namespace SistemaMC9090.Bodega.Captura_de_Datos
             
             if (dsConsultaCapturaDatos1.Consulta.Rows.Count > 0)
             {
+                // The position stays on the first row while the rows load: count and buttons are set here.
+                NavegadorDatos_PositionChanged(NavegadorDatos, EventArgs.Empty);
                 tbTab.TabPages[1].Visible = true;
                 tbTab.SelectedIndex = 1;
             }
@@ -748,6 +750,8 @@ namespace SistemaMC9090.Bodega.Captura_de_Datos
 
         private void NavegadorDatos_PositionChanged(object sender, EventArgs e)
         {
+            if (NavegadorDatos.Current != null)
+            {
             lblCodigoProducto.Text = ((System.Data.DataRowView)NavegadorDatos.Current).Row.ItemArray[0].ToString();
             lblOEM.Text = ((System.Data.DataRowView)NavegadorDatos.Current).Row.ItemArray[1].ToString();
             lblDescripcion.Text = ((System.Data.DataRowView)NavegadorDatos.Current).Row.ItemArray[2].ToString();
@@ -755,6 +759,7 @@ namespace SistemaMC9090.Bodega.Captura_de_Datos
             txtCantidad.Text = "1";
 
             CargarCodigoBarraAsociadosAProducto(((System.Data.DataRowView)NavegadorDatos.Current).Row.ItemArray[0].ToString().Trim());
+            }
 
             lblCantidadRegistros.Text = (((BindingSource)sender).Position + 1).ToString() + " de " + ((BindingSource)sender).List.Count.ToString();
 

@@ -99,6 +99,8 @@ namespace SistemaMC9090.Bodega.Captura_de_Datos
 
 			if (this.dsConsultaCapturaDatos1.Consulta.Rows.Count > 0)
 			{
+                // The position stays on the first row while the rows load: count and buttons are set here.
+                this.NavegadorDatos_PositionChanged(this.NavegadorDatos, EventArgs.Empty);
                 ((TabPage)this.tbTab.TabPages[1]).Visible = true;
 				this.tbTab.SelectedIndex = 1;
 			}

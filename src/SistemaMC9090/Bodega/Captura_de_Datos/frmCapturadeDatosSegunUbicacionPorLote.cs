@@ -401,14 +401,14 @@ CajasdeMensajes.AvisoError("¡No se pudo recuperar el registro!\n" + ex.Message)
 }
 else
 {
-txtUbicacion.Focus();
-System.Media.SystemSounds.Asterisk.Play();
-return;
+LimpiarTodo();
 } //Cierre del IF(dtDatos.Rows.Count > 0)
 }
 else
 {
-LimpiarTodo();
+txtUbicacion.Focus();
+System.Media.SystemSounds.Asterisk.Play();
+return;
 } //Cierre del IF(txtUbicacion.Text.Trim() != "")
 } //Cierre del metodo cmdProcesarLote_Click
 private void tbTab_GotFocus(object sender, System.EventArgs e)

@@ -19,6 +19,7 @@ namespace SistemaMC9090.Bodega.Utilitarios
 		private SistemaMC9090.Bodega.Utilitarios.dsConsultaProductoINV dsConsultaProductoINV1;
 		private System.Windows.Forms.MenuItem menuItem1;
 		string sSucursal;
+		string sCodigoProducto = "";
 
 		/// <summary>
 		/// Clean up any resources being used.
@@ -233,7 +234,7 @@ namespace SistemaMC9090.Bodega.Utilitarios
 				{
 					// The product code comes from the reader's result, not from the raw text in
 					// the box.
-					this.LoadProducto(LeerCodigo.DetallesLecturaActual.CodigoProducto);
+					this.LoadProducto(sCodigoProducto = LeerCodigo.DetallesLecturaActual.CodigoProducto);
 				}
 				else
 				{
@@ -292,7 +293,7 @@ namespace SistemaMC9090.Bodega.Utilitarios
 
 			if(lsSucursal != "")
 			{
-				lsTexto = ObtenerTexto(lsSucursal, this.txtCodigoProducto.Text);
+				lsTexto = ObtenerTexto(lsSucursal, sCodigoProducto);
 				if(lsTexto != null && lsTexto != "")
 				{
 					SistemaMC9090.Biblioteca_de_Clases.CajasdeMensajes.AvisoNormal((lsTexto));

@@ -66,11 +66,14 @@ namespace SistemaMC9090.Bodega.Utilitarios
             grdDetalle.TableStyles.Add(TablaMaestra);
         }
 
+        private string sCodigoAsociado;
+
         public string CodigoSeleccionado
         {
             // Column 0 is codigoproducto because it is added first to the style. With no current
-            // row the index is -1, so this should only be read after OK with a row selected.
-            get { return this.grdDetalle[grdDetalle.CurrentRowIndex,0].ToString().Trim(); }
+            // row the index is -1, so this should only be read after OK with a row selected, or
+            // after a product was associated.
+            get { return sCodigoAsociado ?? this.grdDetalle[grdDetalle.CurrentRowIndex,0].ToString().Trim(); }
         }
 
         private void cmdCancelar_Click(object sender, System.EventArgs e)
@@ -103,10 +106,11 @@ namespace SistemaMC9090.Bodega.Utilitarios
         private void menuItem2_Click(object sender, EventArgs e)
         {
             // Passes the barcode shown on screen. OK from the association form returns OK here
-            // without any grid row being chosen.
+            // with the associated product as the one selected.
             frmAsociarNuevoCodigoBarra objAsociarNuevoCodigoBarra = new frmAsociarNuevoCodigoBarra(lblCodigoBarra.Text.Trim());
             if (objAsociarNuevoCodigoBarra.ShowDialog() == DialogResult.OK)
             {
+                sCodigoAsociado = objAsociarNuevoCodigoBarra.CodigoProductoAsociado.Trim();
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
             }
