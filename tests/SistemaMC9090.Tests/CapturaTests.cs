@@ -244,5 +244,20 @@ namespace SistemaMC9090.Tests
             Assert.Equal("A-09-09", f.NuevaUbicacion);
             Assert.Equal("A-09-09", Consulta("select estante from public.inventario where codigoproducto = 'P-0002' and sucursal = '02'").Rows[0][0]);
         }
+
+        [Fact]
+        public void FirmaDigitalTakesTheSignatureOfAnAuthorizedEmployeeOnly()
+        {
+            var f = new Bodega.Utilitarios.frmFirmaDigitalDocumento(Autorizaciones_Empleado.Autorizaciones.Generar_Transferencias_ProForma, "01");
+            Ui.Campo<TextBox>(f, "txtCodigoPublico").Text = "P0001";
+            Ui.Campo<TextBox>(f, "txtClave").Text = "otra";
+            var textos = Ui.Aceptando(() => Ui.Llamar(f, "mnuFirmar_Click", null, EventArgs.Empty));
+            Assert.Equal(new[] { "¡Contraseña incorrecta!" }, textos);
+
+            Ui.Campo<TextBox>(f, "txtClave").Text = "clave1";
+            Ui.Llamar(f, "mnuFirmar_Click", null, EventArgs.Empty);
+            Assert.True(f.UsuarioValidado);
+            Assert.Equal("P0001", f.CodigoPublicoEmpleadoAutorizado);
+        }
     }
 }
