@@ -117,18 +117,17 @@ RETURNS TABLE (precio numeric) AS $$
                  * (1 - p_descuento / 100), p_decimales);
 $$ LANGUAGE sql;
 
--- Transfers addressed to the branch that it has not received, with the units of the product
--- they carry (the units sent on the transfer's requisition).
+-- Transfers of the product addressed to the branch that it has not received, with their units
+-- (the lines stand under the origin branch's row).
 CREATE FUNCTION funciones.ft_transferencias_sin_recibo_producto(p_codigoproducto text, p_sucursal text)
 RETURNS TABLE (numerotransferencia text, origen text, fecha timestamp, cantidad integer) AS $$
-    SELECT t.numerotransferencia, min(t.origen), min(t.fecha), sum(d.cantidad_enviada)::integer
+    SELECT t.numerotransferencia, t.origen, t.fecha, d.cantidad
       FROM public.transferencias t
-      JOIN public.requisicionesdetalle d ON d.numerorequisicion = t.numerorequisicion
-     WHERE t.destino = p_sucursal AND d.codigoproducto = trim(p_codigoproducto) AND d.cantidad_enviada > 0
+      JOIN public.transferenciasdetalle d ON d.numerotransferencia = t.numerotransferencia AND d.sucursal = t.sucursal
+     WHERE t.sucursal = t.origen AND t.destino = p_sucursal AND d.codigoproducto = trim(p_codigoproducto)
        AND NOT EXISTS (SELECT 1 FROM public.transferencias r WHERE r.numerotransferencia = t.numerotransferencia AND r.transferencia_recibida)
        AND NOT EXISTS (SELECT 1 FROM pocketpc.recibo_mercaderias m WHERE m.numero_transferencia = t.numerotransferencia AND m.sucursal = p_sucursal)
-     GROUP BY t.numerotransferencia
-     ORDER BY min(t.fecha), t.numerotransferencia;
+     ORDER BY t.fecha, t.numerotransferencia;
 $$ LANGUAGE sql;
 
 -- Stock and shelf of a product in every branch that has it, and whether a transfer of it is on
@@ -157,10 +156,10 @@ $$ LANGUAGE sql;
 CREATE FUNCTION pocketpc.ft_devuelve_movimientos_producto(p_codigoproducto text, p_sucursal text)
 RETURNS TABLE (fecha text, tipo text, documento text, cantidad integer) AS $$
     SELECT to_char(m.fecha, 'DD/MM/YY HH24:MI'), m.tipo, m.documento, m.cantidad
-      FROM (SELECT min(t.fecha) AS fecha, 'TRANSF.'::text AS tipo, t.numerotransferencia AS documento, -d.cantidad_enviada AS cantidad
-              FROM public.transferencias t JOIN public.requisicionesdetalle d ON d.numerorequisicion = t.numerorequisicion
-             WHERE t.origen = p_sucursal AND d.codigoproducto = trim(p_codigoproducto) AND d.cantidad_enviada > 0
-             GROUP BY t.numerotransferencia, d.requisiciondetalleid, d.cantidad_enviada
+      FROM (SELECT t.fecha, 'TRANSF.'::text AS tipo, t.numerotransferencia AS documento, -d.cantidad AS cantidad
+              FROM public.transferencias t
+              JOIN public.transferenciasdetalle d ON d.numerotransferencia = t.numerotransferencia AND d.sucursal = t.sucursal
+             WHERE t.sucursal = p_sucursal AND t.origen = p_sucursal AND d.codigoproducto = trim(p_codigoproducto)
             UNION ALL
             SELECT r.fecha, 'RECIBO', r.numero_transferencia, d.cantidad_leida
               FROM pocketpc.recibo_mercaderias r JOIN pocketpc.recibo_detalle_mercaderias d ON d.reciboid = r.reciboid

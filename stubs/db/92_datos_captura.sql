@@ -23,19 +23,19 @@ INSERT INTO public.compras (numerocompra, numerodocumento, codigoproveedor, web_
 INSERT INTO public.comprasdetalle (numerocompra, codigoproducto, oem)
 VALUES ('C-200', 'P-0005', 'OEM-1005'), ('C-200', 'P-0006', 'OEM-1006');
 
--- Transfers with their requisitions: T-3501 takes 5 P-0001 from 01 to 80 and is not received;
--- T-3502 takes 10 P-0004 from 01 to 02, received there; T-3503 brings 20 P-0004 from 80 to 01,
--- received at 01.
-INSERT INTO public.requisiciones (numerorequisicion, codigosolicitante, sucursalsolicitante, sucursalsolicitada, estado, fechasolicitada)
-VALUES (3501, '8001', '80', '01', 2, '2024-03-01 09:00'), (3502, '0002', '02', '01', 3, '2024-03-01 09:30'),
-       (3503, '0002', '01', '80', 3, '2024-03-04 08:00');
-INSERT INTO public.requisicionesdetalle (numerorequisicion, codigoproducto, cantidad, cantidad_enviada)
-VALUES (3501, 'P-0001', 5, 5), (3502, 'P-0004', 10, 10), (3503, 'P-0004', 20, 20);
-INSERT INTO public.transferencias (numerotransferencia, sucursal, fecha, origen, destino, numerorequisicion, usuario,
+-- Transfers, a row for each end and the lines under the origin's: T-3501 takes 5 P-0001 from 01
+-- to 80 and is not received; T-3502 takes 10 P-0004 from 01 to 02, received there; T-3503 brings
+-- 20 P-0004 from 80 to 01, received at 01.
+INSERT INTO public.transferencias (numerotransferencia, sucursal, fecha, origen, destino, tipo, usuario,
                                    transferencia_recibida, numero_recibo_mercaderia)
-VALUES ('T-3501', '01', '2024-03-02 11:00', '01', '80', 3501, '0001', NULL, NULL),
-       ('T-3502', '01', '2024-03-02 15:00', '01', '02', 3502, '0001', true, 3502),
-       ('T-3503', '80', '2024-03-05 10:00', '80', '01', 3503, '8001', true, 3503);
+VALUES ('T-3501', '01', '2024-03-02 11:00', '01', '80', 1, '0001', false, NULL),
+       ('T-3501', '80', '2024-03-02 11:00', '01', '80', 2, '0001', false, NULL),
+       ('T-3502', '01', '2024-03-02 15:00', '01', '02', 1, '0001', true, 3502),
+       ('T-3502', '02', '2024-03-02 15:00', '01', '02', 2, '0001', true, 3502),
+       ('T-3503', '80', '2024-03-05 10:00', '80', '01', 1, '8001', true, 3503),
+       ('T-3503', '01', '2024-03-05 10:00', '80', '01', 2, '8001', true, 3503);
+INSERT INTO public.transferenciasdetalle (numerotransferencia, sucursal, codigoproducto, cantidad)
+VALUES ('T-3501', '01', 'P-0001', 5), ('T-3502', '01', 'P-0004', 10), ('T-3503', '80', 'P-0004', 20);
 INSERT INTO pocketpc.recibo_mercaderias (reciboid, numero_transferencia, sucursal, codigoempleado_firma, fecha)
 VALUES (3502, 'T-3502', '02', '0002', '2024-03-03 09:00'), (3503, 'T-3503', '01', '0002', '2024-03-06 09:00');
 INSERT INTO pocketpc.recibo_detalle_mercaderias (reciboid, codigoproducto, cantidad_transferencia, cantidad_leida, cantidad_adicional)
