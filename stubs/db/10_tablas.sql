@@ -129,6 +129,12 @@ CREATE TABLE public.localidades (
     impuesto numeric NOT NULL DEFAULT 0
 );
 
+-- Branch settings: the share (0 to 100) of stored products that a supervisor reviews (Sucursal).
+CREATE TABLE public.sucursales (
+    sucursal text PRIMARY KEY,
+    porcentaje_revision_guardado_producto numeric NOT NULL DEFAULT 100
+);
+
 -- Pro forma purchases and purchases with their lines (frmCapturadeDatosSegunCompraProForma).
 CREATE TABLE public.compras_p (
     numerodocumento text NOT NULL,

@@ -640,7 +640,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
             {
                 //Error
                 CajasdeMensajes.AvisoError("¡No se pudo obtener la fecha actual.!\n" + ex.Message);
-                return System.Convert.ToDateTime(System.DateTime.Now.ToString("dd-MM-yyyy"));
+                return System.DateTime.Today;
             }
         }
 

@@ -128,9 +128,8 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
             }catch( Exception ex)
             {
                 Biblioteca_de_Clases.CajasdeMensajes.AvisoError("¡No se pudo obtener la fecha actual...!\n"+ex.Message); 
-                // On failure it falls back to the local date with the time removed, by formatting
-                // and parsing back.
-                return Convert.ToDateTime( DateTime.Now.ToString("dd-MM-yyyy"));
+                // On failure it falls back to the local date.
+                return DateTime.Today;
             }
         }
 		private void cmdSiguiente_Click(object sender, System.EventArgs e)
@@ -182,6 +181,9 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 
 		private void frmTomadeInventario_Load(object sender, System.EventArgs e)
 		{
+			// The list's current row is set before its tab is shown; Mono takes it only once the
+			// grid has its window, which it otherwise makes when the tab is first shown.
+			IntPtr hGrid = this.grdDetalle.Handle;
 			LimpiarTodo(); 
 			this.txtNumeroDocumento.Focus(); 
 		}
@@ -798,11 +800,8 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 
                     Biblioteca_de_Clases.WebServices objWs = new WebServices();
                     DataTable objTablaResult = objWs.getSelectReturnDataTable(sSqlFunction);
-                    // The server result is read first so an empty result or a non-boolean value
-                    // raises and skips the grid update; the assignment after it then treats any
-                    // readable answer as success.
+                    // The row is marked only when the server recorded the supervision.
                     continuar = Convert.ToBoolean(objTablaResult.Rows[0][0]);
-                    continuar = true; 
  
                 }
                 catch (Exception ex)

@@ -178,7 +178,8 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 				{
 					CajasdeMensajes.AvisoError( "¡No tiene Nivel de Autorización #18 - TOMA DE INVENTARIOS HAND-HELDS! Solicitelo a Recursos Humanos" );
 					this.DialogResult = DialogResult.Cancel;
-					this.Close();
+					// Closed once Load is over: Mono fails closing a form with a menu within its Load.
+					this.BeginInvoke( new MethodInvoker( this.Close ) );
 				}
 				else
 				{
@@ -391,8 +392,8 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
                             drwToma.cantidadleida -= lector.DetallesLecturaActual.CantidadLeida;
                             drwToma.diferencia = drwToma.cantidadleida - drwToma.inventario;
                         }
-                        // The server receives the signed change from this one scan, not the
-                        // running total: +4 when adding, -4 when subtracting a reading of 4.
+                        // The server receives the product's running total, as on save, so it
+                        // holds the true count after every scan.
                         nCantidad = 0;
                         nCantidad = lector.DetallesLecturaActual.CantidadLeida;
                         if (rbtSumando.Checked)
@@ -403,7 +404,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
                         {
                             nCantidad = nCantidad * -1;
                         }
-                        ActualizarTomaInventario(txtNumeroTomaInventario.Text.Trim(), sSucursal, drwToma.codigoproducto, nCantidad);
+                        ActualizarTomaInventario(txtNumeroTomaInventario.Text.Trim(), sSucursal, drwToma.codigoproducto, drwToma.cantidadleida);
 
                     }
 
@@ -521,16 +522,11 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 		}
 
 		/// <summary>
-		/// LimpiarTodo inside Nuevo always resets the change flag to false, so Close runs after it.
+		/// Closing asks first when there are unsaved readings.
 		/// </summary>
 		private void menuItem4_Click(object sender, System.EventArgs e)
 		{
-			this.menuItem3_Click( sender, e );
-
-			if( this.chkHuboCambios.Checked == false )
-			{
-				this.Close();
-			}
+			this.Close();
 		}
 
 		private void menuItem3_Click(object sender, System.EventArgs e)

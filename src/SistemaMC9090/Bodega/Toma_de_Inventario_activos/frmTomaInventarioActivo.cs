@@ -58,7 +58,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario_activos
         private Label lblSucursal2;
         private Button cmdGuardar;
         private MenuItem menuItem1;
-        int pEstadoSeleccionadoUser = 0;
+        int pEstadoSeleccionadoUser = 1;
         private RadioButton rdUso;
         private RadioButton rdDescarte;
         private RadioButton rdInvReserva;
@@ -260,8 +260,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario_activos
                     }/*fin si está sumando....*/
 
                     // When adding, a cancelled state dialog leaves pEstadoSeleccionadoUser at its
-                    // previous value, so the new row reuses the last chosen state (0 before any
-                    // choice, which fills no estado_detalle text).
+                    // previous value, the state the radios show (Uso before any choice).
                     if (rdSumar.Checked)
                     {
                         bool leido = false;
@@ -422,11 +421,11 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario_activos
 
                 MessageBox.Show("Guardado(s) Exitosamente");
                 // Clearing happens only after every row was sent; the toma number and loaded
-                // header labels other than the date are kept for further scans.
+                // header labels are kept for further scans.
                 dsToma.Clear();
                 lblCodigoActivo.Text = "";
                 lblDescripcion.Text = "";
-                lblFecha.Text = "";
+                lblFechaCompra.Text = "";
             }
             catch (Exception ex)
             {
@@ -477,10 +476,8 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario_activos
 
                 if (img_serv.Conectar())
                 {
-                    string[] parametros = new string[3];
-                    parametros[0] = "runreport";
-                    parametros[1] = "rptDetalleLecturasHandHeld";
-                    parametros[2] = txtNumeroTomaInventario.Text.Trim();
+                    string[] parametros = new string[1];
+                    parametros[0] = txtNumeroTomaInventario.Text.Trim();
 
                     if (img_serv.EnviarOrdenImpresion(PrintServer.Comandos.runreport, PrintServer.ListaReportes.rptDetalleLecturasHandHeld, parametros))
                     {
