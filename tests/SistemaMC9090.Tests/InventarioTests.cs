@@ -107,7 +107,12 @@ namespace SistemaMC9090.Tests
             Assert.Equal("D-02-01", filas.Rows[0]["ubicacion"]);
             Assert.Equal("Juan Perez", filas.Rows[0]["empleado"]);
             historial.Dispose();
-            f.Dispose();
+
+            Ui.Llamar(f, "menuItem3_Click", null, EventArgs.Empty);
+            Assert.Empty(lista);
+            Assert.True(Ui.Campo<TextBox>(f, "txtNumeroDocumento").Enabled);
+            Ui.Llamar(f, "menuItem4_Click", null, EventArgs.Empty);
+            Assert.True(f.IsDisposed);
         }
 
         [Fact]
@@ -162,7 +167,8 @@ namespace SistemaMC9090.Tests
             Assert.Equal(new object[] { true, 1, true, "0002" }, fila.ItemArray);
             Assert.Equal("Si", Ui.Campo<dsGuardarMercaderia>(f, "dsGuardarMercaderia1").SupervisarMercaderia[0].supervisado_texto);
             Assert.Equal("2 de 2", Texto(f, "lblIndexador"));
-            f.Dispose();
+            Ui.Llamar(f, "menuItem4_Click", null, EventArgs.Empty);
+            Assert.True(f.IsDisposed);
         }
 
         [Fact]

@@ -6,7 +6,7 @@ using SistemaMC9090.Biblioteca_de_Clases;
 namespace SistemaMC9090.Bodega.GuardarMercaderia
 {
     /// <summary>
-    /// Shows the storing and supervision history of a product in the branch
+    /// Shows a product's location history in the branch, each time it was stored and where
     /// (pocketpc.ft_devuelve_historial_guardado_producto), so the supervisor can confirm a failed
     /// check: OK gives the result to log in Resultado_Supervision (0, failed).
     /// </summary>
