@@ -721,7 +721,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
         /// <summary>
         /// Opens the location change for the selected product in the requisition's origin branch
-        /// and, if accepted, writes the new location into column 2 of the grid row.
+        /// and, if accepted, writes the new location into the grid row's Estante column (6).
         /// </summary>
         private void modificarUbicacionProducto_Click(object sender, System.EventArgs e)
         {
@@ -733,7 +733,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 frmCambiarUbicacion frmCambioUbicacion = new frmCambiarUbicacion(grdDetalle[grdDetalle.CurrentRowIndex, 0].ToString(), requisicion.SucursalOrigen);
                 if (frmCambioUbicacion.ShowDialog() == DialogResult.OK)
                 {
-                    grdDetalle[grdDetalle.CurrentRowIndex, 2] = frmCambioUbicacion.NuevaUbicacion;
+                    grdDetalle[grdDetalle.CurrentRowIndex, 6] = frmCambioUbicacion.NuevaUbicacion;
                 }
             }
             else

@@ -56,16 +56,17 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 proEsParaResurtido = Req.EsResurtido;
 
                 //Determinar el numero de transferencias que se han relizado
+                // The caller sets proSucursal only after the constructor, so the count here uses
+                // the branch that sends the requisition until then.
+                proSucursal = Req.SucursalOrigen;
                 numeroTransferencias();
 
                 //Determinar si se puede cerrar el pedido, o empacar rproductos. Esto es para transferencias proforma.
                 //Se empaca cuando se usan cajas de carton
+                // The form is not shown yet, so cmdRealizarEmpaque.Visible would still read false.
                 if (Req.id_tipo_transporte != 1 && proNumeroDeTransferencias > 0)
                 {
                     cmdRealizarEmpaque.Visible = true;
-                }
-                if (cmdRealizarEmpaque.Visible)
-                {
                     cmdCerrarPedido.Visible = false;
                 }
 

@@ -24,7 +24,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             {
                 string sql = pProFormas
                     ? "select numerotransferencia, fecha from public.transferencias_p where numerorequisicion = @numerorequisicion order by fecha, numerotransferencia"
-                    : "select numerotransferencia, fecha from public.transferencias where numerorequisicion = @numerorequisicion order by fecha, numerotransferencia";
+                    : "select numerotransferencia, min(fecha) as fecha from public.transferencias where numerorequisicion = @numerorequisicion group by numerotransferencia order by 2, 1";
                 DataTable transferencias = new WebServices().getSelectReturnDataTable(sql,
                     new string[] { "numerorequisicion" }, new object[] { pNumeroRequisicion });
                 transferencias.TableName = "Transferencias";

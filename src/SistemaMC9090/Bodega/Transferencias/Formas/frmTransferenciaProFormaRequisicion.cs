@@ -136,7 +136,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 // columns requires updating them.
                 clManejadorDataGrid manejador = new clManejadorDataGrid(grdDetalle);
                 manejador.Comportamiento_Clase = clManejadorDataGrid.ComportamientoDeLaClase.Comportamiento_Transferencia_Proforma;
-                manejador.Indice_Columna_Cantidad_Requerida_Pendiente = 3;
+                manejador.Indice_Columna_Cantidad_Requerida_Pendiente = 1;
                 manejador.Indice_Columna_Inventario = 4;
                 manejador.Indice_Columna_Diferencias = 5;
                 manejador.Indice_Columna_Cantidad_En_Transito = 6;
@@ -187,7 +187,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
                 clManejadorDataGrid manejador = new clManejadorDataGrid(grdDetalle);
                 manejador.Comportamiento_Clase = clManejadorDataGrid.ComportamientoDeLaClase.Comportamiento_Transferencia_Proforma;
-                manejador.Indice_Columna_Cantidad_Requerida_Pendiente = 3;
+                manejador.Indice_Columna_Cantidad_Requerida_Pendiente = 1;
                 manejador.Indice_Columna_Inventario = 4;
                 manejador.Indice_Columna_Diferencias = 5;
                 manejador.Indice_Columna_Cantidad_En_Transito = 6;
@@ -1188,7 +1188,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 		/// <summary>
 		/// The order matters: the read quantities are persisted first, then a transfer number is
 		/// generated, then the proforma and its lines are inserted, and only then is the end of
-		/// picking registered. Returns false only if an exception reaches this method.
+		/// picking registered. Returns false when no number comes back or an exception reaches
+		/// this method.
 		/// </summary>
 		private bool GuardarTodo(String CodigoPublicoEmpleado)
 		{
@@ -1206,6 +1207,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
                     //Generar Numero de Transferencia
                     numeroTransferenciaRequisicion = GenerarNumeroTransferencia(laRequisicion);
+                    if (numeroTransferenciaRequisicion == "")
+                        return false;
 
                     GuardarProForma(numeroTransferenciaRequisicion, laRequisicion.NumeroRequisicion, CodigoPublicoEmpleado);
                     //Registrar el fin de la recolección
@@ -1230,8 +1233,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         /// <param name="sUser"></param>
         private void GuardarProForma(string NumeroTransferenciaProForma,int NumeroRequisicion, string sUser)
         {
-            // Any failure here is shown to the user and then swallowed, so GuardarTodo goes on to
-            // register FIN_RECOLECCION and report success.
+            // A failure is shown to the user and handed on, so GuardarTodo reports it.
             try
             {
                 Biblioteca_de_Clases.WebServices ws = new SistemaMC9090.Biblioteca_de_Clases.WebServices();
@@ -1278,6 +1280,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             catch (Exception e)
             {
                 Biblioteca_de_Clases.CajasdeMensajes.AvisoError("¡No se pudo Guardar la Proforma.!\n" + e.Message);
+                throw;
             }
         }
 
@@ -1621,8 +1624,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 string SQLDetalleRequisicion = "";
                 foreach (dsRequisiciones.RequisicionDetalleRow RequisicionDetalle in dsRequisiciones1.RequisicionDetalle.Rows)
                 {
-                    // Rows with zero reads are not sent.
-                    if (RequisicionDetalle.cantidadleida > 0)
+                    // Rows read down to zero are sent too, so no earlier saved read stays behind.
+                    if (RequisicionDetalle.cantidadleida >= 0)
                     {
                         SQLDetalleRequisicion = @"update public.requisicionesdetalle
                                                 set cantidad_leida = :cantidadleida 
@@ -1660,7 +1663,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 string SQLDetalleRequisicion = "";
                 foreach (dsRequisiciones.RequisicionDetalleRow RequisicionDetalle in dsRequisiciones1.RequisicionDetalle.Rows)
                 {
-                    if (RequisicionDetalle.cantidadleida > 0)
+                    if (RequisicionDetalle.cantidadleida >= 0)
                     {
                         SQLDetalleRequisicion = @"update public.requisicionesdetalle
                                                 set cantidad_leida = :cantidadleida 
