@@ -238,6 +238,15 @@ CREATE TABLE public.transferencias (
     PRIMARY KEY (numerotransferencia, sucursal)
 );
 
+-- Lines of a real transfer, the same for its origin and destination rows (frmTransferencias,
+-- frmReciboMercaderias, packing).
+CREATE TABLE public.transferenciasdetalle (
+    numerotransferencia text NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad integer NOT NULL DEFAULT 0,
+    PRIMARY KEY (numerotransferencia, codigoproducto)
+);
+
 -- Pro forma transfers and their lines (frmTransferenciaProFormaRequisicion,
 -- frmRechequeoTransferenciaProforma).
 CREATE TABLE public.transferencias_p (

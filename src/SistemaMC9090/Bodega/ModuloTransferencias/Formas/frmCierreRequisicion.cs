@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using Datos;
 
 namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Datos;
 
 namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
 {

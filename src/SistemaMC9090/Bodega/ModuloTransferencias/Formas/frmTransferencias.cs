@@ -228,6 +228,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                         {
                             req.insertarEvento(this.Pro_numeroRequisicion, 1, this.CodigoEmpleadoLogueado, 4, 1);
                             this.Close();
+                            return;
                         }
                     }
 
@@ -251,7 +252,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                         }
                     }
 
-                    if (frmCierre != null)
+                    if (frmCierre != null && !frmCierre.FaltanRegistrosPorTrabajarConLasEstadisticas())
                     {
                         frmCierre.GuardarDetalleEstadisticoDeRequisicion();
                         this.ActualizarEstadoRequisicion(TransferenciaProFormaHecha.NumeroRequisicion);
@@ -297,7 +298,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                 sql = sql.Replace(":p_numerotransferencia_proforma", "'" + EscaparTexto(pNumeroTransferencia) +"'");
                 sql = sql.Replace(":p_sucursal", "'" + EscaparTexto(pSucursalOrigen) + "'");
                 sql = sql.Replace(":p_cai", "'"+ EscaparTexto(pCAI) +"'");
-                sql = sql.Replace(":p_fecha_limite_autorizacion", Convert.ToDateTime(pFechaLimiteAutorizacion).ToString());
+                sql = sql.Replace(":p_fecha_limite_autorizacion", "'" + Convert.ToDateTime(pFechaLimiteAutorizacion).ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'");
                 sql = sql.Replace(":p_rangoi", pRangoInicial.ToString());
                 sql = sql.Replace(":p_rangof", pRangoFinal.ToString());
                 sql = sql.Replace(":p_numero_doc", "'" + EscaparTexto(pNumeroDocumentoFiscal) +"'");
@@ -307,7 +308,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
             }
             catch (Exception ex)
             {
-                CajasdeMensajes.AvisoError("¡No se pudo realizar la transferencia.!\n" + ex.Message);
+                throw;
             }
         }
 

@@ -534,6 +534,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 Bodega.ModuloTransferencias.Formas.frmCierreRequisicion frmCierreReq
                     = new Bodega.ModuloTransferencias.Formas.frmCierreRequisicion(Convert.ToInt32(txtNumeroRequisicion.Text.Trim()),
                                                                                     CodigoEmpleadoLogueado);
+                frmCierreReq.proSucursal = proSucursal;
 
                 // If statistics rows are still missing, the close form must be shown and accepted
                 // before saving. Otherwise the statistics are saved and the requisition closed

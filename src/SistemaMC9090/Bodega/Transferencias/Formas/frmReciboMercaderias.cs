@@ -195,6 +195,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                                 sobrantes = registroEncontrado.cantidad_leida + lector.DetallesLecturaActual.CantidadLeida - registroEncontrado.cantidad_transferencia_proforma;
                                 registroEncontrado.cantidad_leida = registroEncontrado.cantidad_transferencia_proforma;
                                 registroEncontrado.cantidad_requisicion = registroEncontrado.cantidad_requisicion + sobrantes;
+                                registroEncontrado.diferencia = registroEncontrado.cantidad_leida - registroEncontrado.cantidad_transferencia_proforma;
+                                this.chkHuboCambios.Checked = true;
 
                             }
                         }
@@ -250,7 +252,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                             Inventario inv = new Inventario();
                             inv.RecuperarRegistro(lector.DetallesLecturaActual.CodigoProducto, this.sSucursal);
                             //AGREGO EL PRODUCTO AL REQUERIMIENTO
-                            this.dsReChequeo1.RechequeoDetalle.AddRechequeoDetalleRow(lector.DetallesLecturaActual.CodigoProducto, lector.DetallesLecturaActual.OEM, lector.DetallesLecturaActual.Descripcion, lector.DetallesLecturaActual.CantidadLeida, 0, 0, inv.Cantidad, 0, inv.Ubicacion.Trim(), 0);
+                            this.dsReChequeo1.RechequeoDetalle.AddRechequeoDetalleRow(lector.DetallesLecturaActual.CodigoProducto, lector.DetallesLecturaActual.OEM, lector.DetallesLecturaActual.Descripcion, lector.DetallesLecturaActual.CantidadLeida, 0, 0, inv.Cantidad, 0, (inv.Ubicacion ?? "").Trim(), 0);
+                            this.chkHuboCambios.Checked = true;
                         }
                     }
                     this.txtCodigoBarraProducto.Text = "";
@@ -655,18 +658,15 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         private void modificarUbicacionProducto_Click(object sender, EventArgs e)
         {
             // The location dialog needs a selected row. Column 0 supplies the product code, and
-            // column 2 receives the new value, so both depend on the grid's column order.
+            // column 6 (Estante) receives the new value, so both depend on the grid's column order.
+            // The location changed is the one at this branch, which receives the goods.
             if (this.grdDetalle.CurrentRowIndex != -1)
             {
-                Requisicion req = new Requisicion();
-                // Reads the branch from the hidden requisition-number box, which must hold an
-                // integer or Convert throws.
-                req.RecuperarRegistro(Convert.ToInt32(txtNumeroRequisicion.Text.Trim()));
-                SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion frm = new SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion(this.grdDetalle[this.grdDetalle.CurrentRowIndex, 0].ToString(), req.SucursalOrigen);
+                SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion frm = new SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion(this.grdDetalle[this.grdDetalle.CurrentRowIndex, 0].ToString(), this.sSucursal);
                 System.Windows.Forms.DialogResult result = frm.ShowDialog();
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    this.grdDetalle[this.grdDetalle.CurrentRowIndex, 2] = frm.NuevaUbicacion;
+                    this.grdDetalle[this.grdDetalle.CurrentRowIndex, 6] = frm.NuevaUbicacion;
                 }
             }
             else
