@@ -21,7 +21,8 @@ VALUES ('0201', 8, '02', '2020-01-01');
 --      found, P-0002 only in part);
 -- 1103 has a transfer still to pack;
 -- 1104 has a packed transfer, not yet received at 02, and a line never sent;
--- 1105 travels without boxes, its pro forma rechecked, and P-0005 was not found.
+-- 1105 travels without boxes, its pro forma rechecked, and P-0005 was not found;
+-- 1106 restocks and 1107 supplies 02: neither pro forma is rechecked yet.
 INSERT INTO public.requisiciones (numerorequisicion, codigosolicitante, codigojefe, sucursalsolicitante, sucursalsolicitada,
                                   estado, razon, id_tipo_transporte)
 VALUES (1101, '0002', '0002', '02', '01', 1, 'Surtido de tienda 02', 2),
@@ -29,22 +30,29 @@ VALUES (1101, '0002', '0002', '02', '01', 1, 'Surtido de tienda 02', 2),
        (1103, '0002', '0002', '02', '01', 1, 'Pedido de bujías', 2),
        (1104, '0002', '0002', '02', '01', 1, 'Reposición de frenos', 1),
        (1105, '0002', '0002', '02', '01', 1, 'Reposición de pastillas', 1);
+INSERT INTO public.requisiciones (numerorequisicion, codigosolicitante, codigojefe, sucursalsolicitante, sucursalsolicitada,
+                                  estado, razon, id_tipo_transporte, es_resurtido, es_para_surtir, numpedido)
+VALUES (1106, '0002', '0002', '02', '01', 1, 'Resurtido', 2, true, false, 'PED-77'),
+       (1107, '0002', '0002', '02', '01', 1, 'Surtido de apertura', 2, false, true, NULL);
 ALTER SEQUENCE public.requisiciones_numerorequisicion_seq RESTART WITH 1201;
 INSERT INTO public.requisicionesdetalle (numerorequisicion, codigoproducto, cantidad, cantidad_enviada)
 VALUES (1101, 'P-0005', 2, 0), (1101, 'P-0006', 1, 0),
        (1102, 'P-0001', 5, 0), (1102, 'P-0002', 4, 0), (1102, 'P-0003', 2, 0),
        (1103, 'P-0004', 6, 6),
        (1104, 'P-0001', 3, 3), (1104, 'P-0002', 2, 2), (1104, 'P-0006', 2, 0),
-       (1105, 'P-0003', 2, 0), (1105, 'P-0005', 1, 0);
+       (1105, 'P-0003', 2, 0), (1105, 'P-0005', 1, 0),
+       (1106, 'P-0001', 2, 0), (1107, 'P-0002', 2, 0);
 
 INSERT INTO public.transferencias_p (numerotransferencia, sucursal, origen, destino, numerorequisicion, usuario, estado_rechequeo)
 VALUES ('T01-1101-1', '01', '01', '02', 1101, '0001', 1),
        ('T01-1102-1', '01', '01', '02', 1102, '0001', 1),
-       ('T01-1105-1', '01', '01', '02', 1105, '0001', 1);
+       ('T01-1105-1', '01', '01', '02', 1105, '0001', 1),
+       ('T01-1106-1', '01', '01', '02', 1106, '0001', 0),
+       ('T01-1107-1', '01', '01', '02', 1107, '0001', 0);
 INSERT INTO public.transferenciasdetalle_p (numerotransferencia, sucursal, codigoproducto, cantidad)
 VALUES ('T01-1101-1', '01', 'P-0005', 2), ('T01-1101-1', '01', 'P-0006', 1),
        ('T01-1102-1', '01', 'P-0001', 5), ('T01-1102-1', '01', 'P-0002', 3),
-       ('T01-1105-1', '01', 'P-0003', 2);
+       ('T01-1105-1', '01', 'P-0003', 2), ('T01-1106-1', '01', 'P-0001', 2), ('T01-1107-1', '01', 'P-0002', 2);
 
 -- Real transfers already made: each has its origin (tipo 1) and destination (tipo 2) rows.
 INSERT INTO public.transferencias (numerotransferencia, sucursal, origen, destino, tipo, numerorequisicion, usuario,

@@ -172,6 +172,22 @@ namespace SistemaMC9090.Tests
         }
 
         [Fact]
+        public void UnaProformaSinRechequeo_NoSeTransfiere_SiLaRequisicionEsDeResurtidoODeSurtido()
+        {
+            var vistos = new List<Form>();
+            Assert.Contains("La transferencia proforma cargada no tiene un Rechequeo. Para realizar rechequeo presione boton 2 de color amarillo.",
+                Transferir(1106, vistos));
+            Assert.Contains("Esta proforma es para surtido. Es necesario rechequearla.", Transferir(1107, vistos));
+
+            // Supplying goes on to the recheck of that pro forma.
+            Assert.DoesNotContain(vistos, f => f is frmTransferencias);
+            Form rechequeo = Application.OpenForms.Cast<Form>().ToList().OfType<frmRechequeoTransferenciaProforma>().Single();
+            Assert.Equal("T01-1107-1", Ui.Campo<TextBox>(rechequeo, "txtNumeroTransferenciaProForma").Text);
+            Ui.Aceptando(rechequeo.Close);
+            Assert.Empty(Filas("select numerotransferencia from public.transferencias where numerorequisicion in (1106, 1107)"));
+        }
+
+        [Fact]
         public void UnaTransferenciaQueElServidorRechaza_NoSeDaPorHecha_NiSeImprime()
         {
             // A pro forma numbered as a transfer already made (T01-1104-1).
