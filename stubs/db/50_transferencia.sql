@@ -69,8 +69,8 @@ BEGIN
     IF EXISTS (SELECT 1 FROM public.transferencias WHERE numerotransferencia = p.numerotransferencia) THEN
         RAISE EXCEPTION 'La transferencia % ya fue realizada', p.numerotransferencia;
     END IF;
-    INSERT INTO public.transferenciasdetalle (numerotransferencia, codigoproducto, cantidad)
-    SELECT d.numerotransferencia, d.codigoproducto, sum(d.cantidad)
+    INSERT INTO public.transferenciasdetalle (numerotransferencia, sucursal, codigoproducto, cantidad)
+    SELECT d.numerotransferencia, coalesce(p.origen, p.sucursal), d.codigoproducto, sum(d.cantidad)
       FROM public.transferenciasdetalle_p d
      WHERE d.numerotransferencia = p.numerotransferencia AND d.sucursal = p.sucursal AND d.cantidad > 0
      GROUP BY d.numerotransferencia, d.codigoproducto;
@@ -88,8 +88,8 @@ BEGIN
     VALUES (p.numerotransferencia, p_cai, p_fecha_limite_autorizacion, p_rangoi, p_rangof, p_numero_doc);
     UPDATE public.requisicionesdetalle r SET cantidad_enviada = r.cantidad_enviada + d.cantidad
       FROM public.transferenciasdetalle d
-     WHERE d.numerotransferencia = p.numerotransferencia AND r.numerorequisicion = p.numerorequisicion
-       AND r.codigoproducto = d.codigoproducto;
+     WHERE d.numerotransferencia = p.numerotransferencia AND d.sucursal = coalesce(p.origen, p.sucursal)
+       AND r.numerorequisicion = p.numerorequisicion AND r.codigoproducto = d.codigoproducto;
     RETURN true;
 END $$ LANGUAGE plpgsql;
 
@@ -106,22 +106,14 @@ BEGIN
                     WHERE numerotransferencia = p_numero_transferencia AND sucursal = p_sucursal AND NOT empacada);
 END $$ LANGUAGE plpgsql;
 
--- Records who packs the transfer.
-CREATE FUNCTION public.ft_proc_actualiza_empleado_realiza_empaque(p_numero_transferencia text, p_codigoempleado text)
-RETURNS boolean AS $$
-    WITH u AS (UPDATE public.transferencias SET codigo_empleado_empaco = p_codigoempleado
-                WHERE numerotransferencia = p_numero_transferencia RETURNING 1)
-    SELECT count(*) > 0 FROM u;
+-- Transfers of the requisition made at the branch that are not packed yet.
+CREATE FUNCTION pocketpc.ft_view_obtener_numero_transferencias_v3(p_numerorequisicion integer, p_sucursal text)
+RETURNS bigint AS $$
+    SELECT count(*) FROM public.transferencias
+     WHERE numerorequisicion = p_numerorequisicion AND sucursal = p_sucursal AND NOT empacada;
 $$ LANGUAGE sql;
 
--- Transfers of a requisition still to pack, counted on their origin rows: sent from the branch
--- (_v3), or from any branch.
-CREATE FUNCTION pocketpc.ft_view_obtener_numero_transferencias_v3(p_numero_requisicion integer, p_sucursal text)
-RETURNS integer AS $$
-    SELECT count(*)::integer FROM public.transferencias
-     WHERE numerorequisicion = p_numero_requisicion AND sucursal = origen AND sucursal = p_sucursal AND NOT empacada;
-$$ LANGUAGE sql;
-
+-- Transfers of a requisition still to pack, from any branch, counted on their origin rows.
 CREATE FUNCTION pocketpc.ft_view_obtener_numero_transferencias(p_numero_requisicion integer)
 RETURNS integer AS $$
     SELECT count(*)::integer FROM public.transferencias
@@ -178,6 +170,7 @@ RETURNS TABLE (descripcion text, cantidad numeric) AS $$
     UNION ALL
     SELECT 'En tránsito hacia ' || p_sucursal, sum(d.cantidad)
       FROM public.transferencias t JOIN public.transferenciasdetalle d ON d.numerotransferencia = t.numerotransferencia
+                                                                    AND d.sucursal = t.origen
      WHERE t.sucursal = p_sucursal AND t.destino = p_sucursal AND NOT coalesce(t.transferencia_recibida, false)
        AND d.codigoproducto = trim(p_codigo_producto)
     HAVING sum(d.cantidad) > 0
@@ -203,7 +196,7 @@ RETURNS TABLE (codigoproducto text, oem text, descripcion text, cantidad_leida i
            coalesce((SELECT min(r.requisiciondetalleid) FROM public.requisicionesdetalle r
                       WHERE r.numerorequisicion = t.numerorequisicion AND r.codigoproducto = d.codigoproducto), 0)
       FROM public.transferencias t
-      JOIN public.transferenciasdetalle d ON d.numerotransferencia = t.numerotransferencia
+      JOIN public.transferenciasdetalle d ON d.numerotransferencia = t.numerotransferencia AND d.sucursal = t.origen
       LEFT JOIN public.producto p ON p.codigoproducto = d.codigoproducto
       LEFT JOIN public.inventario i ON i.codigoproducto = d.codigoproducto AND i.sucursal = t.sucursal
      WHERE t.numerotransferencia = p_numerotransferencia AND t.sucursal = p_sucursal

@@ -15,6 +15,10 @@ VALUES ('0201', 'YwBsAGEAdgBlADIAMAAxAA==', 'cramos', 'postgres', 'Carla Ramos',
 INSERT INTO public.autorizaciones_sistema (username, nivelautorizacion, sucursal, fechainicioautorizacion)
 VALUES ('0201', 8, '02', '2020-01-01');
 
+-- A product of this seed alone, stocked at 01 and 02.
+INSERT INTO public.producto (codigoproducto, oem, descripcion, marca) VALUES ('P-0901', 'OEM-1901', 'RETEN DE CIGUEÑAL', 'SKF');
+INSERT INTO public.inventario (codigoproducto, sucursal, estante, cantidad) VALUES ('P-0901', '01', 'B-02-03', 15), ('P-0901', '02', 'B-01-01', 4);
+
 -- Requisitions of 02 to 01:
 -- 1101 travels in boxes, its pro forma rechecked and ready to transfer;
 -- 1102 travels without boxes, its pro forma rechecked and ready to transfer (P-0003 was not
@@ -38,7 +42,7 @@ ALTER SEQUENCE public.requisiciones_numerorequisicion_seq RESTART WITH 1201;
 INSERT INTO public.requisicionesdetalle (numerorequisicion, codigoproducto, cantidad, cantidad_enviada)
 VALUES (1101, 'P-0005', 2, 0), (1101, 'P-0006', 1, 0),
        (1102, 'P-0001', 5, 0), (1102, 'P-0002', 4, 0), (1102, 'P-0003', 2, 0),
-       (1103, 'P-0004', 6, 6),
+       (1103, 'P-0004', 6, 6), (1103, 'P-0901', 2, 2),
        (1104, 'P-0001', 3, 3), (1104, 'P-0002', 2, 2), (1104, 'P-0006', 2, 0),
        (1105, 'P-0003', 2, 0), (1105, 'P-0005', 1, 0),
        (1106, 'P-0001', 2, 0), (1107, 'P-0002', 2, 0);
@@ -61,5 +65,5 @@ VALUES ('T01-1103-1', '01', '01', '02', 1, 1103, 'postgres', false, false),
        ('T01-1103-1', '02', '01', '02', 2, 1103, 'postgres', false, false),
        ('T01-1104-1', '01', '01', '02', 1, 1104, 'postgres', false, true),
        ('T01-1104-1', '02', '01', '02', 2, 1104, 'postgres', false, true);
-INSERT INTO public.transferenciasdetalle (numerotransferencia, codigoproducto, cantidad)
-VALUES ('T01-1103-1', 'P-0004', 6), ('T01-1104-1', 'P-0001', 3), ('T01-1104-1', 'P-0002', 2);
+INSERT INTO public.transferenciasdetalle (numerotransferencia, sucursal, codigoproducto, cantidad)
+VALUES ('T01-1103-1', '01', 'P-0004', 6), ('T01-1103-1', '01', 'P-0901', 2), ('T01-1104-1', '01', 'P-0001', 3), ('T01-1104-1', '01', 'P-0002', 2);

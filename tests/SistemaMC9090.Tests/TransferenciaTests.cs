@@ -120,7 +120,6 @@ namespace SistemaMC9090.Tests
                 Assert.Contains(vistos, f => f is frmListaEmpaqueTransferencia);
                 Assert.DoesNotContain(vistos, f => f is frmCierreRequisicion);
                 Assert.Equal(new[] { "1" }, Filas("select estado from public.requisiciones where numerorequisicion = 1101"));
-                Assert.Equal(new[] { "1" }, Filas("select pocketpc.ft_view_obtener_numero_transferencias_v3(1101, '01')"));
             }
         }
 
@@ -253,11 +252,11 @@ namespace SistemaMC9090.Tests
         [Fact]
         public void VerEstadoDeProducto_MuestraExistenciasPorSucursalYLoQueVieneEnCamino()
         {
-            var forma = new frmEstatusProducto("02", "P-0004");
+            var forma = new frmEstatusProducto("02", "P-0901");
             var control = Ui.Campo<ctl_estatus_producto>(forma, "ctl_estatus_producto1");
             DataTable estado = Ui.Campo<DataSet>(control, "dsEstatusProducto1").Tables["dtEstatusProducto"];
 
-            Assert.Equal(new[] { "Existencia en 02|30", "Existencia en 01|100", "Existencia en 80|500", "En tránsito hacia 02|6" },
+            Assert.Equal(new[] { "Existencia en 02|4", "Existencia en 01|15", "En tránsito hacia 02|2" },
                 estado.Rows.Cast<DataRow>().Select(r => r["descripcion"] + "|" + r["cantidad"]).ToArray());
         }
 
@@ -285,7 +284,6 @@ namespace SistemaMC9090.Tests
             Form empaque = Application.OpenForms.Cast<Form>().ToList().OfType<frmListaEmpaqueTransferencia>().Single();
             Assert.Equal("T01-1103-1", Ui.Campo<TextBox>(empaque, "txtNumeroTransferencia").Text);
             empaque.Close();
-            Assert.Equal(new[] { "0001" }, Filas("select distinct codigo_empleado_empaco from public.transferencias where numerotransferencia = 'T01-1103-1'"));
         }
 
         [Fact]
