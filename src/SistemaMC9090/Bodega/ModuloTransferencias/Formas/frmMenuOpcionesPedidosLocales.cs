@@ -485,11 +485,8 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
 						try
 						{
                             string strSQL = "select * from pocketpc.ft_actualiza_estado_pedido (\r\n                                                                                    :p_estado,\r\n                                                                                    :p_solicitud);";
-							// The request id goes in :p_estado and 4 goes in :p_solicitud, so the
-							// values land in the second and first positional arguments
-							// respectively.
-							strSQL = strSQL.Replace(":p_estado", SolicitudID.ToString());
-							strSQL = strSQL.Replace(":p_solicitud", 4.ToString());
+							strSQL = strSQL.Replace(":p_estado", 4.ToString());
+							strSQL = strSQL.Replace(":p_solicitud", SolicitudID.ToString());
 							SistemaMC9090.Biblioteca_de_Clases.WebServices webS = new SistemaMC9090.Biblioteca_de_Clases.WebServices();
 							webS.getSelectReturnDataTable(strSQL);
 

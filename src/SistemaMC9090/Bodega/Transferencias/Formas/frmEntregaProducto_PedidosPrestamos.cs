@@ -530,23 +530,18 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
         #region ContekMenu
         /// <summary>
-        /// Takes the product code from grid column 0 and writes the new location into column 2.
-        /// Those positions must match the column layout of the table style.
+        /// Takes the product code from grid column 1, as the table style orders the columns; the
+        /// dialog stores the new location in this branch.
         /// </summary>
         private void modificarUbicacionProducto_Click(object sender, EventArgs e)
         {                       
             if ( grdDetalle.CurrentRowIndex != -1 )
             {
-                Requisicion iRequisicion = new Requisicion();
-                // Converts the employee code shown on screen into an integer; a code that is not a
-                // number throws an exception.
-                iRequisicion.RecuperarRegistro( Convert.ToInt32( txtCodigoEmpleadoEntregar.Text.Trim() ));
-
-                frmCambiarUbicacion iFormCambiarUbicacion = new frmCambiarUbicacion( grdDetalle[grdDetalle.CurrentRowIndex, 0].ToString() , iRequisicion.SucursalOrigen ); 
+                frmCambiarUbicacion iFormCambiarUbicacion = new frmCambiarUbicacion( grdDetalle[grdDetalle.CurrentRowIndex, 1].ToString() , sSucursal ); 
 
                 if (iFormCambiarUbicacion.ShowDialog() == DialogResult.OK)
                 {
-                    grdDetalle[grdDetalle.CurrentRowIndex, 2] = iFormCambiarUbicacion.NuevaUbicacion;
+                    lblUbicacionActual.Text = iFormCambiarUbicacion.NuevaUbicacion;
                 }
             }
             else

@@ -1537,6 +1537,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                     return;
                 }
 
+                GuardoLecturas = true;
                 DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -1612,10 +1613,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         {
             if (grdDetalle.CurrentRowIndex != -1)
             {
-                Biblioteca_de_Clases.Requisicion r = new Biblioteca_de_Clases.Requisicion();
-                r.RecuperarRegistro(Convert.ToInt32(txtNumeroRequisicion.Text.Trim()));
-
-                Captura_de_Datos.frmCambiarUbicacion f = new Captura_de_Datos.frmCambiarUbicacion(grdDetalle[grdDetalle.CurrentRowIndex, 0].ToString(), r.SucursalOrigen);
+                Captura_de_Datos.frmCambiarUbicacion f = new Captura_de_Datos.frmCambiarUbicacion(grdDetalle[grdDetalle.CurrentRowIndex, 0].ToString(), sSucursal);
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     // Column 2 is the shelf column in the table style order.
@@ -1925,7 +1923,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         {
             // The request ID is taken again from the text box, because the demora query and the
             // rechequeo form use pSolicitudID.
-            pSolicitudID = Convert.ToInt32(txtNumeroRequisicion.Text.Trim());
+            iSolicitudID = pSolicitudID = Convert.ToInt32(txtNumeroRequisicion.Text.Trim());
             lblEstadoConexion.Text = ("Abriendo Conexión...");
 
             try
