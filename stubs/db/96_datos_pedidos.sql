@@ -12,10 +12,19 @@ VALUES ('1201', 'Carlos', 'Rivera', false, '01', 'C1201', '1986-02-11', 'M', 'Ve
        ('1204', 'Elena', 'Ortiz', false, '01', 'C1204', '1993-03-17', 'F', 'Tecnico'),
        ('1205', 'Mario', 'Torres', false, '01', 'C1205', '1980-12-01', 'M', 'Vendedor');
 
+-- Two products of these tests alone, whose shelves the tests move.
+INSERT INTO public.producto (codigoproducto, oem, descripcion, marca)
+VALUES ('P-1201', 'OEM-1201', 'JUEGO DE LLAVES MIXTAS', 'TRUPER'), ('P-1202', 'OEM-1202', 'DESARMADOR DE IMPACTO', 'TRUPER');
+INSERT INTO public.inventario (codigoproducto, sucursal, estante, cantidad, minimo, cantidad_exhibicion)
+VALUES ('P-1201', '01', 'B-03-01', 6, 1, 0), ('P-1202', '01', 'B-03-02', 9, 1, 0);
+INSERT INTO public.productos_codigobarra (codigoproducto, codigobarra, cantidad)
+VALUES ('P-1201', '7501000001201', 1), ('P-1202', '7501000001202', 1);
+INSERT INTO pocketpc.ubicaciones (sucursal, estante) VALUES ('01', 'B-03-01'), ('01', 'B-03-02');
+
 -- 1201 a loan to pick, hand out and take back; 1202 handed out and not returned; 1203 returned;
 -- 1204 picked short with no reason; 1205 picked, to hand out; 1206 an invoice of branch 01;
 -- 1207 an invoice tied to a work order; 1208 picked, to hand out from the bar; 1209 handed out,
--- to take back.
+-- to take back; 1210 picked, to hand out in part.
 INSERT INTO pocketpc.solicitudes (solicitudid, sucursal, numerodocumento, tipodocumento, estado_solicitud, usuario,
                                   codigoempleado_solicitante, solicitud_recoleccion_terminado, ordentrabajoid, factura_asociada_ot)
 VALUES (1201, '01', 'PRE-1201', 1, 1, 'postgres', '1201', false, NULL, false),
@@ -26,7 +35,8 @@ VALUES (1201, '01', 'PRE-1201', 1, 1, 'postgres', '1201', false, NULL, false),
        (1206, '01', 'FAC-1206', 2, 1, 'postgres', '0005', false, NULL, false),
        (1207, '01', 'FAC-1207', 2, 1, 'postgres', '0005', false, 77, true),
        (1208, '01', 'PRE-1208', 1, 2, 'postgres', '1204', true, NULL, false),
-       (1209, '01', 'PRE-1209', 1, 4, 'postgres', '1205', true, NULL, false);
+       (1209, '01', 'PRE-1209', 1, 4, 'postgres', '1205', true, NULL, false),
+       (1210, '01', 'PRE-1210', 1, 2, 'postgres', '1203', true, NULL, false);
 SELECT setval('pocketpc.solicitudes_solicitudid_seq', (SELECT max(solicitudid) FROM pocketpc.solicitudes));
 
 INSERT INTO pocketpc.solicitudes_detalle (solicituddetalleid, solicitudid, codigoproducto, cantidad, cantidad_encontrada,
@@ -36,11 +46,12 @@ VALUES (120101, 1201, 'P-0001', 2, 0, 0, 0), (120102, 1201, 'P-0004', 1, 0, 0, 0
        (120301, 1203, 'P-0005', 1, 1, 1, 1),
        (120401, 1204, 'P-0003', 2, 1, 1, 1),
        (120501, 1205, 'P-0001', 2, 2, 0, 0), (120502, 1205, 'P-0006', 1, 1, 0, 0),
-       (120601, 1206, 'P-0003', 1, 0, 0, 0), (120602, 1206, 'P-0002', 2, 0, 0, 0),
+       (120601, 1206, 'P-1201', 1, 0, 0, 0), (120602, 1206, 'P-0002', 2, 0, 0, 0),
        (120701, 1207, 'P-0001', 1, 0, 0, 0),
-       (120801, 1208, 'P-0004', 3, 3, 0, 0),
-       (120901, 1209, 'P-0001', 3, 3, 3, 0), (120902, 1209, 'P-0002', 1, 1, 1, 0);
+       (120801, 1208, 'P-1202', 3, 3, 0, 0),
+       (120901, 1209, 'P-0001', 3, 3, 3, 0), (120902, 1209, 'P-0002', 1, 1, 1, 0),
+       (121001, 1210, 'P-0001', 1, 1, 0, 0), (121002, 1210, 'P-0006', 1, 1, 0, 0);
 SELECT setval('pocketpc.solicitudes_detalle_solicituddetalleid_seq', (SELECT max(solicituddetalleid) FROM pocketpc.solicitudes_detalle));
 
 INSERT INTO pocketpc.solicitudes_avance (solicitudid, recoleccion_completada, entrega_completada)
-VALUES (1202, true, true), (1203, true, true), (1204, true, false), (1205, true, false), (1208, true, false), (1209, true, true);
+VALUES (1202, true, true), (1203, true, true), (1204, true, false), (1205, true, false), (1208, true, false), (1209, true, true), (1210, true, false);
