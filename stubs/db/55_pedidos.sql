@@ -290,12 +290,16 @@ RETURNS boolean AS $$
                       AND pocketpc.ft_razon_detalle(d.solicituddetalleid, 2) = 0);
 $$ LANGUAGE sql;
 
--- Sets the state of a request (4 once its delivery is finished).
+-- Sets the state of a request: 1 pending, 2 in process, 3 closed, 4 finished (its delivery done).
 CREATE FUNCTION pocketpc.ft_actualiza_estado_pedido(p_estado integer, p_solicitud integer)
 RETURNS boolean AS $$
-    WITH u AS (UPDATE pocketpc.solicitudes SET estado_solicitud = p_estado WHERE solicitudid = p_solicitud RETURNING 1)
-    SELECT count(*) > 0 FROM u;
-$$ LANGUAGE sql;
+BEGIN
+    IF p_estado NOT BETWEEN 1 AND 4 THEN
+        RAISE EXCEPTION 'Estado de pedido % no valido', p_estado;
+    END IF;
+    UPDATE pocketpc.solicitudes SET estado_solicitud = p_estado WHERE solicitudid = p_solicitud;
+    RETURN FOUND;
+END $$ LANGUAGE plpgsql;
 
 -- Picked lines of an employee's open loans that are still to be handed out (the bar's "Entregar").
 CREATE FUNCTION pocketpc.sp_devuelve_detalle_producto_pendientes_solicitante(p_codigoempleado text)

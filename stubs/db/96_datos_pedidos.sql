@@ -24,7 +24,7 @@ INSERT INTO pocketpc.ubicaciones (sucursal, estante) VALUES ('01', 'B-03-01'), (
 -- 1201 a loan to pick, hand out and take back; 1202 handed out and not returned; 1203 returned;
 -- 1204 picked short with no reason; 1205 picked, to hand out; 1206 an invoice of branch 01;
 -- 1207 an invoice tied to a work order; 1208 picked, to hand out from the bar; 1209 handed out,
--- to take back; 1210 picked, to hand out in part.
+-- to take back; 1210 picked, to hand out in part; 1211 a loan whose product comes by transfer.
 INSERT INTO pocketpc.solicitudes (solicitudid, sucursal, numerodocumento, tipodocumento, estado_solicitud, usuario,
                                   codigoempleado_solicitante, solicitud_recoleccion_terminado, ordentrabajoid, factura_asociada_ot)
 VALUES (1201, '01', 'PRE-1201', 1, 1, 'postgres', '1201', false, NULL, false),
@@ -36,7 +36,8 @@ VALUES (1201, '01', 'PRE-1201', 1, 1, 'postgres', '1201', false, NULL, false),
        (1207, '01', 'FAC-1207', 2, 1, 'postgres', '0005', false, 77, true),
        (1208, '01', 'PRE-1208', 1, 2, 'postgres', '1204', true, NULL, false),
        (1209, '01', 'PRE-1209', 1, 4, 'postgres', '1205', true, NULL, false),
-       (1210, '01', 'PRE-1210', 1, 2, 'postgres', '1203', true, NULL, false);
+       (1210, '01', 'PRE-1210', 1, 2, 'postgres', '1203', true, NULL, false),
+       (1211, '01', 'PRE-1211', 1, 1, 'postgres', '1205', false, NULL, false);
 SELECT setval('pocketpc.solicitudes_solicitudid_seq', (SELECT max(solicitudid) FROM pocketpc.solicitudes));
 
 INSERT INTO pocketpc.solicitudes_detalle (solicituddetalleid, solicitudid, codigoproducto, cantidad, cantidad_encontrada,
@@ -50,7 +51,8 @@ VALUES (120101, 1201, 'P-0001', 2, 0, 0, 0), (120102, 1201, 'P-0004', 1, 0, 0, 0
        (120701, 1207, 'P-0001', 1, 0, 0, 0),
        (120801, 1208, 'P-1202', 3, 3, 0, 0),
        (120901, 1209, 'P-0001', 3, 3, 3, 0), (120902, 1209, 'P-0002', 1, 1, 1, 0),
-       (121001, 1210, 'P-0001', 1, 1, 0, 0), (121002, 1210, 'P-0006', 1, 1, 0, 0);
+       (121001, 1210, 'P-0001', 1, 1, 0, 0), (121002, 1210, 'P-0006', 1, 1, 0, 0),
+       (121101, 1211, 'P-0003', 2, 0, 0, 0);
 SELECT setval('pocketpc.solicitudes_detalle_solicituddetalleid_seq', (SELECT max(solicituddetalleid) FROM pocketpc.solicitudes_detalle));
 
 INSERT INTO pocketpc.solicitudes_avance (solicitudid, recoleccion_completada, entrega_completada)

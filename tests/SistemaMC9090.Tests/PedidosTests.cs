@@ -70,8 +70,9 @@ namespace SistemaMC9090.Tests
 
         static DialogResult LeerCarnet(Form f, string carnet)
         {
-            ((frmLecturaCodigoBarraRecibeProductoPrestamo)f).txtCodigoBarras.Text = carnet;
-            Ui.Llamar(f, "Aceptar");
+            TextBox caja = ((frmLecturaCodigoBarraRecibeProductoPrestamo)f).txtCodigoBarras;
+            caja.Text = carnet;
+            Ui.Llamar(f, "txtCodigoBarras_KeyDown", caja, new KeyEventArgs(Keys.Enter));
             return f.DialogResult;
         }
 
@@ -125,8 +126,9 @@ namespace SistemaMC9090.Tests
             Assert.Equal(4, Valor("select estado_solicitud from pocketpc.solicitudes where solicitudid = 1201"));
 
             var recibir = new frmLeerCodigoEmpleadoScan("0001", "Juan Perez", "01");
-            Ui.Campo<TextBox>(recibir, "txtCodigoEmpleado").Text = "C1201";
-            Ui.Respondiendo(() => Ui.Llamar(recibir, "Leer"), f =>
+            TextBox carnetDevuelve = Ui.Campo<TextBox>(recibir, "txtCodigoEmpleado");
+            carnetDevuelve.Text = "C1201";
+            Ui.Respondiendo(() => Ui.Llamar(recibir, "txtCodigoEmpleado_KeyDown", carnetDevuelve, new KeyEventArgs(Keys.Enter)), f =>
             {
                 if (!(f is frmDevolucionPedidosLocales)) return Acepta(f);
                 lineas = Ui.Campo<dsRequisiciones>(f, "dsRequisiciones1").devolucion_prestamo.Count;
@@ -317,6 +319,27 @@ namespace SistemaMC9090.Tests
             Assert.Equal(new[] { 3, 3, 3 }, Linea(120901));
             Assert.Equal(new[] { 1, 1, 0 }, Linea(120902));
             Assert.Equal(4, Valor("select estado_solicitud from pocketpc.solicitudes where solicitudid = 1209"));
+        }
+        [Fact]
+        public void RecoleccionConProductoQueVieneTransferidoQuedaParcialYAbierta()
+        {
+            var recoleccion = new frmMantenimientoPedidosLocales_PedidosPrestamos(1211, "01", "0001", "Mario Torres");
+            var textos = new System.Collections.Generic.List<string>();
+            Responder(() => recoleccion.ShowDialog(), f =>
+            {
+                if (f != recoleccion) return null;
+                Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000031");
+                Ui.Campo<DataGrid>(f, "grdDetalle").CurrentRowIndex = 0;
+                Ui.Llamar(f, "ClickItemMenuDinamico", Ui.Campo<MenuItem>(f, "menuItem6").MenuItems.Cast<MenuItem>().Single(m => m.Text == "VIENE EN TRANSFERENCIA"), EventArgs.Empty);
+                textos.AddRange(Ui.Respondiendo(() => Ui.Llamar(f, "cmdFinalizarRecoleccion_Click", null, EventArgs.Empty), Acepta));
+                Ui.Llamar(f, "cmdRecParcial_Click", null, EventArgs.Empty);
+                Llamar(f, "cmdGuardarProForma_Click");
+                return f.DialogResult;
+            });
+            Assert.Contains("se debe marcar como Parcial", textos.Single());
+            Assert.Equal(DialogResult.OK, recoleccion.DialogResult);
+            Assert.Equal(new[] { 1, 0, 0 }, Linea(121101));
+            Assert.True(Ui.Campo<Button>(Menu(1211, "1205", "Mario Torres"), "cmdRecoleccionEnBodega").Enabled);
         }
     }
 }
