@@ -152,7 +152,8 @@ namespace SistemaMC9090
             // 
             // menuItem22
             // 
-            this.menuItem22.Text = "";
+            this.menuItem22.Text = "Cajas";
+            this.menuItem22.Click += new System.EventHandler(this.menuItem22_Click_1);
             // 
             // menuItem34
             // 

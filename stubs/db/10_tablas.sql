@@ -238,6 +238,14 @@ CREATE TABLE public.transferencias (
     PRIMARY KEY (numerotransferencia, sucursal)
 );
 
+-- Lines of a real transfer, stored under its origin branch's row (transfer packing and boxes).
+CREATE TABLE public.transferenciasdetalle (
+    numerotransferencia text NOT NULL,
+    sucursal text NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad integer NOT NULL DEFAULT 0
+);
+
 -- Pro forma transfers and their lines (frmTransferenciaProFormaRequisicion,
 -- frmRechequeoTransferenciaProforma).
 CREATE TABLE public.transferencias_p (

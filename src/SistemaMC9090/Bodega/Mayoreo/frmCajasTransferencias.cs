@@ -438,7 +438,7 @@ namespace SistemaMC9090.Bodega.Mayoreo
                 frmEmpaqueCajasTransferencia.ShowDialog();
                 // After the packing dialog closes, the list is rebuilt so product counts reflect
                 // what was packed there.
-                this.CargarCajas(this.iSolicitudID);
+                this.CargarListaCajasTransferencia(this.txtNumeroTransferencia.Text);
             }
             else
             {
@@ -510,7 +510,7 @@ namespace SistemaMC9090.Bodega.Mayoreo
                                            new frmEmpaqueProductosPorCaja(this.ListaCajas.Items[this.ListaCajas.SelectedIndices[0]].Tag.ToString(),
                                                                    this.sSucursal);
                     frmEmpaqueCajasTransferencia.ShowDialog();
-                    this.CargarCajas(this.iSolicitudID);
+                    this.CargarListaCajasTransferencia(this.txtNumeroTransferencia.Text);
                 }
                 else
                 {

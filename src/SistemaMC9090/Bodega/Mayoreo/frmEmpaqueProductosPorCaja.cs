@@ -6,11 +6,11 @@ using SistemaMC9090.Biblioteca_de_Clases;
 namespace SistemaMC9090.Bodega.Mayoreo
 {
     /// <summary>
-    /// Packs the products of a wholesale order into one of its boxes
-    /// (pocketpc.solicitudes_empaque_cajas): each read adds the product's units to the box, or
-    /// takes them out in "Restar" mode. A product must be in the order, and the order's boxes
-    /// together may not hold more of it than the order asks. The box's lines come from
-    /// pocketpc.ft_devuelve_detalle_caja_empaque.
+    /// Packs products into one box: a wholesale order's box (pocketpc.solicitudes_empaque_cajas)
+    /// or a real transfer's box (pocketpc.cajas), told apart by its id. Each read adds the
+    /// product's units to the box, or takes them out in "Restar" mode. A product must be in the
+    /// order (or the transfer), and its boxes together may not hold more of it than the order asks
+    /// (or the transfer carries). The box's lines come from pocketpc.ft_devuelve_detalle_caja_empaque.
     /// </summary>
     public class frmEmpaqueProductosPorCaja : Form
     {
@@ -18,13 +18,19 @@ namespace SistemaMC9090.Bodega.Mayoreo
         private readonly string sSucursal;
         private readonly CajaEmpaque caja = new CajaEmpaque();
         private DataTable dtDetalleCaja;
+        // Set only for a transfer's box: its number, its box id and the transfer's packer.
+        private string sNumeroTransferencia;
+        private int iCajaTransferencia;
+        private string sEmpacador;
 
         public frmEmpaqueProductosPorCaja(string pCajaID, string pSucursal)
         {
             InitializeComponent();
             sCajaID = pCajaID;
             sSucursal = pSucursal;
-            if (caja.RecuperarRegistro(pCajaID))
+            if (EsCajaTransferencia(pCajaID))
+                CargarDetalleCaja();
+            else if (caja.RecuperarRegistro(pCajaID))
             {
                 lblTitulo.Text = "Caja #" + caja.Orden_Numerico_Caja + " - Pedido #" + caja.SolicitudID;
                 CargarDetalleCaja();
@@ -33,13 +39,38 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
         private void frmEmpaqueProductosPorCaja_Load(object sender, EventArgs e)
         {
-            if (caja.CajaID == null)
+            if (caja.CajaID == null && sNumeroTransferencia == null)
             {
                 CajasdeMensajes.AvisoError("No se pudo recuperar la caja " + sCajaID + ".");
                 this.DialogResult = DialogResult.Cancel;
                 return;
             }
             txtCodigoBarra.Focus();
+        }
+
+        private bool EsCajaTransferencia(string pCajaID)
+        {
+            try
+            {
+                DataTable dt = new WebServices().getSelectReturnDataTable(
+                    @"select c.caja_id, c.numerotransferencia, c.orden_numerico_caja, t.codigo_empleado_empaco
+                        from pocketpc.cajas c
+                        left join public.transferencias t on t.numerotransferencia = c.numerotransferencia and t.sucursal = c.sucursal_origen
+                       where c.caja_id::text = @p_caja and c.numerotransferencia is not null",
+                    new string[] { "p_caja" }, new object[] { pCajaID });
+                if (dt.Rows.Count == 0)
+                    return false;
+                iCajaTransferencia = Convert.ToInt32(dt.Rows[0][0]);
+                sNumeroTransferencia = dt.Rows[0][1].ToString();
+                sEmpacador = dt.Rows[0][3].ToString();
+                lblTitulo.Text = "Caja #" + dt.Rows[0][2] + " - Transf. " + sNumeroTransferencia;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CajasdeMensajes.AvisoError("No se pudo recuperar la caja.\n" + ex.Message);
+                return false;
+            }
         }
 
         private void CargarDetalleCaja()
@@ -90,21 +121,32 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
         private void Sumar(string pCodigoProducto, int pCantidad, DataRow pFila)
         {
-            int solicitado = CajaEmpaque.DevuelveCantidadProductoTotalSolicitado(caja.SolicitudID, pCodigoProducto);
+            bool transferencia = sNumeroTransferencia != null;
+            int solicitado = transferencia
+                ? CajaEmpaque.devuelveCantidadTransferida(sNumeroTransferencia, pCodigoProducto)
+                : CajaEmpaque.DevuelveCantidadProductoTotalSolicitado(caja.SolicitudID, pCodigoProducto);
             if (solicitado <= 0)
             {
-                CajasdeMensajes.AvisoError("El producto " + pCodigoProducto + " no está en el pedido.");
+                CajasdeMensajes.AvisoError("El producto " + pCodigoProducto + (transferencia ? " no está en la transferencia." : " no está en el pedido."));
                 return;
             }
-            int empacado = CajaEmpaque.DevuelveCantidadProductoTotalEnCajado(caja.SolicitudID, pCodigoProducto);
+            int empacado = transferencia
+                ? CajaEmpaque.DevuelveCantidadProductoEmpacadoTransferencia(iCajaTransferencia, pCodigoProducto)
+                : CajaEmpaque.DevuelveCantidadProductoTotalEnCajado(caja.SolicitudID, pCodigoProducto);
             if (empacado + pCantidad > solicitado)
             {
                 CajasdeMensajes.AvisoError("No se puede empacar más de lo solicitado.\nSolicitado: " + solicitado + "  Empacado: " + empacado);
                 return;
             }
-            bool hecho = pFila == null
-                ? CajaEmpaque.InsertarProductoEnCaja(pCodigoProducto, pCantidad, sCajaID)
-                : CajaEmpaque.IncrementarProductoEnCaja(pCodigoProducto, pCantidad, sCajaID, Convert.ToInt32(pFila["detalleid"]));
+            bool hecho;
+            if (transferencia)
+                hecho = pFila == null
+                    ? CajaEmpaque.InsertarProductoEnCajaTransferencia(pCodigoProducto, pCantidad, iCajaTransferencia, sSucursal, sEmpacador)
+                    : CajaEmpaque.IncrementarProductoEnCajaTransferencia(pCodigoProducto, pCantidad, iCajaTransferencia);
+            else
+                hecho = pFila == null
+                    ? CajaEmpaque.InsertarProductoEnCaja(pCodigoProducto, pCantidad, sCajaID)
+                    : CajaEmpaque.IncrementarProductoEnCaja(pCodigoProducto, pCantidad, sCajaID, Convert.ToInt32(pFila["detalleid"]));
             if (!hecho)
                 CajasdeMensajes.AvisoError("No se pudo agregar el producto a la caja.");
             CargarDetalleCaja();
@@ -117,7 +159,10 @@ namespace SistemaMC9090.Bodega.Mayoreo
                 CajasdeMensajes.AvisoError("La caja no tiene " + pCantidad + " del producto " + pCodigoProducto + ".");
                 return;
             }
-            if (!CajaEmpaque.RestarProductoEnCaja(pCodigoProducto, pCantidad, sCajaID, Convert.ToInt32(pFila["detalleid"])))
+            bool hecho = sNumeroTransferencia != null
+                ? CajaEmpaque.RestarProductoEnCajaTransferencia(pCodigoProducto, pCantidad, iCajaTransferencia)
+                : CajaEmpaque.RestarProductoEnCaja(pCodigoProducto, pCantidad, sCajaID, Convert.ToInt32(pFila["detalleid"]));
+            if (!hecho)
                 CajasdeMensajes.AvisoError("No se pudo restar el producto de la caja.");
             CargarDetalleCaja();
         }

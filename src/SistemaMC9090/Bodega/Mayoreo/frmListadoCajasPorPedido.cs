@@ -543,9 +543,6 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
 		private void menuItem4_Click(object sender, System.EventArgs e)
 		{
- 			Solicitudes ws = new Solicitudes();
-			ws.insertarEvento(this.iSolicitudID,1,this.pro_CodigoEmpleado ,3,0);
-			ws = null;
             this.Close();
 		}
 
@@ -955,9 +952,8 @@ namespace SistemaMC9090.Bodega.Mayoreo
 		}
 
 		/// <summary>
-		/// Closing logs event 3 again, even when the Salir menu has already logged it before
-		/// calling Close. It then asks the server whether the order is complete and, if so, also
-		/// logs event 4.
+		/// Closing logs event 3 (end of packing). It then asks the server whether the order is
+		/// complete and, if so, also logs event 4.
 		/// </summary>
 		private void frmListadoCajasPorPedido_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
@@ -968,8 +964,6 @@ namespace SistemaMC9090.Bodega.Mayoreo
 			{
 				s.insertarEvento(this.iSolicitudID,1,this.pro_CodigoEmpleado,4,0);
 			}
-            // This calls Close from inside the Closing handler itself.
-            this.Close();
 		}
 
 		/// <summary>

@@ -7,12 +7,13 @@ namespace SistemaMC9090.Bodega.Mayoreo
 {
     /// <summary>
     /// Menu of a wholesale order: picking until it is done, then the recheck until it is done,
-    /// then packing (pocketpc.solicitudes flags).
+    /// then packing into boxes until it is done (pocketpc.solicitudes flags).
     /// </summary>
     public class frmMenuPrincipalMayoreo : Form
     {
         private readonly int iSolicitudID;
         private readonly string sSucursal;
+        private Solicitudes solicitud;
 
         public string PRO_codigoEmpleado { get; set; }
 
@@ -27,16 +28,19 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
         private void RecargarEstado()
         {
-            Solicitudes solicitud = new Solicitudes();
+            solicitud = new Solicitudes();
             solicitud.RecuperarRegistro(iSolicitudID);
             lblDocumento.Text = "Documento: " + solicitud.NumeroDocumento + "\n" + solicitud.NombreEmpleado_Solicitante;
             cmdRecoleccion.Enabled = !solicitud.Solicitud_Recoleccion_Terminado;
             cmdRechequeo.Enabled = solicitud.Solicitud_Recoleccion_Terminado && !solicitud.Solicitud_Rechequeo_Terminado;
-            cmdEmpaque.Enabled = solicitud.Solicitud_Rechequeo_Terminado;
+            cmdEmpaque.Enabled = solicitud.Solicitud_Rechequeo_Terminado && !solicitud.Empaquetado_Terminado;
         }
 
         private void cmdRecoleccion_Click(object sender, EventArgs e)
         {
+            // Picking starts (or goes on) with this employee.
+            solicitud.RegistrarEvento(Solicitudes.EventosSolicitudes.INICIO_RECOLECCION);
+            solicitud.insertarEvento(iSolicitudID, 0, PRO_codigoEmpleado, 1, 0);
             frmMayoreoRecoleccion recoleccion = new frmMayoreoRecoleccion(iSolicitudID, sSucursal);
             recoleccion.Pro_codigoEmpleado = PRO_codigoEmpleado;
             recoleccion.ShowDialog();
@@ -53,7 +57,7 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
         private void cmdEmpaque_Click(object sender, EventArgs e)
         {
-            frmMenuPrincipalEmpaqueSegunFacturaMayoreo empaque = new frmMenuPrincipalEmpaqueSegunFacturaMayoreo(iSolicitudID, sSucursal);
+            frmListadoCajasPorPedido empaque = new frmListadoCajasPorPedido(iSolicitudID, sSucursal);
             empaque.pro_CodigoEmpleado = PRO_codigoEmpleado;
             empaque.ShowDialog();
             RecargarEstado();

@@ -555,13 +555,11 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             // CurrentRowIndex is -1 when the grid has no current row.
             if (this.grdDetalle.CurrentRowIndex != -1)
             {
-				Requisicion requisicion = new Requisicion();
-				requisicion.RecuperarRegistro(Convert.ToInt32(this.txtNumeroRequisicion.Text.Trim()));
-                Captura_de_Datos.frmCambiarUbicacion f = new SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion(this.grdDetalle[this.grdDetalle.CurrentRowIndex, 0].ToString(),requisicion.SucursalOrigen);
+                Captura_de_Datos.frmCambiarUbicacion f = new SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion(this.grdDetalle[this.grdDetalle.CurrentRowIndex, 0].ToString(),this.sSucursal);
                 DialogResult rst = f.ShowDialog();
                 if (rst == DialogResult.OK)
                 {
-                    this.grdDetalle[this.grdDetalle.CurrentRowIndex, 2] = f.NuevaUbicacion;
+                    this.grdDetalle[this.grdDetalle.CurrentRowIndex, 6] = f.NuevaUbicacion;
                 }
             }
             else

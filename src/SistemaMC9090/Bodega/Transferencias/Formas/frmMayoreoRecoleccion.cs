@@ -98,7 +98,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 			// Required for Windows Form Designer support
 			//
             InitializeComponent();
-            this.iSolicitudID = pSolicitudID;
+            this.iSolicitudID = this.pSolicitudID = pSolicitudID;
             this.proSucursal = pSucursal;
             // The grid is rebound to the RequisicionDetalle table itself, so rows added to or
             // removed from that table show up without rebinding.
@@ -1276,12 +1276,10 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 			// reached only with a valid index.
 			if (this.grdDetalle.CurrentRowIndex != -1)
 			{
-				SistemaMC9090.Biblioteca_de_Clases.Requisicion oReq = new SistemaMC9090.Biblioteca_de_Clases.Requisicion();
-				oReq.RecuperarRegistro(Convert.ToInt32(this.txtNumeroRequisicion.Text.Trim()));
 				SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion oF = new 
 					SistemaMC9090.Bodega.Captura_de_Datos.frmCambiarUbicacion((this.grdDetalle[this.grdDetalle.CurrentRowIndex,0])
 					.ToString(),
-					oReq.SucursalOrigen);
+					this.sSucursal);
 				if (oF.ShowDialog() == DialogResult.OK)
 				{
 					// Column 2 is estante in the table style, so the new location is written into
