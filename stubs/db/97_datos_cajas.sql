@@ -1,8 +1,8 @@
 -- Wholesale and box seed. Orders PM-1001..PM-1006 of branch 80, each request in its own state:
 -- 8001 to pick (with a delay started), 8002 picked, to recheck, 8003 and 8004 rechecked, packing
 -- (box 8301 holds products, box 8302 is empty; box 8311 nearly holds order 8004), 8005 new, 8006
--- being picked. Real transfers of branch 01: T01-0001 with boxes 8401 and 8402 (empty), T01-0002
--- and T01-0003 to pack; master guide 901 was sent to 02 with master box 8510 (boxes 8501, 8502)
+-- being picked. Real transfers of branch 01: T01-7001 with boxes 8401 and 8402 (empty), T01-7002
+-- and T01-7003 to pack; master guide 901 was sent to 02 with master box 8510 (boxes 8501, 8502)
 -- and box 8503; 902 is branch 02's; 903 was received at 02; 904 is being built with box 8542;
 -- master box 8540 nests boxes 8541 and 8543; 8545 is an empty master box; 8520 goes to 80; 8550
 -- waits for a guide.
@@ -38,15 +38,15 @@ VALUES ('8301', 'P-0001', 5), ('8301', 'P-0002', 1), ('8311', 'P-0001', 4);
 -- Real transfers of branch 01, one row per branch, their lines under the origin's row.
 INSERT INTO public.transferencias (numerotransferencia, sucursal, origen, destino, tipo, numerorequisicion, usuario, empacada)
 SELECT t.numero, s.sucursal, '01', t.destino, 1, 0, 'postgres', false
-  FROM (VALUES ('T01-0001', '02'), ('T01-0002', '02'), ('T01-0003', '02'), ('T01-0004', '02'), ('T01-0005', '02'),
-               ('T01-0006', '80'), ('T01-0007', '02'), ('T01-0009', '02')) t (numero, destino),
+  FROM (VALUES ('T01-7001', '02'), ('T01-7002', '02'), ('T01-7003', '02'), ('T01-7004', '02'), ('T01-7005', '02'),
+               ('T01-7006', '80'), ('T01-7007', '02'), ('T01-7009', '02')) t (numero, destino),
        LATERAL (VALUES ('01'), (t.destino)) s (sucursal);
 INSERT INTO public.transferenciasdetalle (numerotransferencia, sucursal, codigoproducto, cantidad)
-VALUES ('T01-0001', '01', 'P-0001', 4), ('T01-0001', '01', 'P-0004', 6),
-       ('T01-0002', '01', 'P-0002', 2), ('T01-0002', '01', 'P-0005', 1),
-       ('T01-0003', '01', 'P-0001', 1),
-       ('T01-0004', '01', 'P-0006', 1), ('T01-0004', '01', 'P-0001', 2), ('T01-0005', '01', 'P-0004', 3),
-       ('T01-0006', '01', 'P-0004', 2), ('T01-0007', '01', 'P-0003', 3), ('T01-0009', '01', 'P-0001', 1);
+VALUES ('T01-7001', '01', 'P-0001', 4), ('T01-7001', '01', 'P-0004', 6),
+       ('T01-7002', '01', 'P-0002', 2), ('T01-7002', '01', 'P-0005', 1),
+       ('T01-7003', '01', 'P-0001', 1),
+       ('T01-7004', '01', 'P-0006', 1), ('T01-7004', '01', 'P-0001', 2), ('T01-7005', '01', 'P-0004', 3),
+       ('T01-7006', '01', 'P-0004', 2), ('T01-7007', '01', 'P-0003', 3), ('T01-7009', '01', 'P-0001', 1);
 
 INSERT INTO seguimiento_requisiciones.proveedores_transporte (id_proveedor, nombre)
 VALUES (1, 'TRANSPORTES RAPIDOS'), (2, 'CARGA EXPRESS');
@@ -58,21 +58,21 @@ VALUES (901, '01', '02', '0001', 1, '0001', now(), false, NULL),
        (904, '01', '02', '0001', NULL, NULL, NULL, false, NULL);
 
 INSERT INTO pocketpc.cajas (caja_id, numerotransferencia, orden_numerico_caja, sucursal_origen, sucursal_destino, caja_padre_id, id_guia, creado_por, recibida)
-VALUES (8401, 'T01-0001', 1, '01', '02', NULL, NULL, '0001', false),
-       (8402, 'T01-0001', 2, '01', '02', NULL, NULL, '0001', false),
+VALUES (8401, 'T01-7001', 1, '01', '02', NULL, NULL, '0001', false),
+       (8402, 'T01-7001', 2, '01', '02', NULL, NULL, '0001', false),
        (8510, NULL, 8510, '01', NULL, NULL, 901, '0001', false),
-       (8501, 'T01-0004', 1, '01', '02', 8510, NULL, '0001', false),
-       (8502, 'T01-0004', 2, '01', '02', 8510, NULL, '0001', false),
-       (8503, 'T01-0005', 1, '01', '02', NULL, 901, '0001', false),
-       (8520, 'T01-0006', 1, '01', '80', NULL, NULL, '0001', false),
-       (8530, 'T01-0007', 9, '01', '02', NULL, 903, '0001', true),
+       (8501, 'T01-7004', 1, '01', '02', 8510, NULL, '0001', false),
+       (8502, 'T01-7004', 2, '01', '02', 8510, NULL, '0001', false),
+       (8503, 'T01-7005', 1, '01', '02', NULL, 901, '0001', false),
+       (8520, 'T01-7006', 1, '01', '80', NULL, NULL, '0001', false),
+       (8530, 'T01-7007', 9, '01', '02', NULL, 903, '0001', true),
        (8540, NULL, 8540, '01', NULL, NULL, NULL, '0001', false),
-       (8541, 'T01-0007', 1, '01', '02', 8540, NULL, '0001', false),
+       (8541, 'T01-7007', 1, '01', '02', 8540, NULL, '0001', false),
        (8543, NULL, 8543, '01', NULL, 8540, NULL, '0001', false),
-       (8542, 'T01-0007', 2, '01', '02', NULL, 904, '0001', false),
-       (8544, 'T01-0007', 3, '01', '02', NULL, NULL, '0001', false),
+       (8542, 'T01-7007', 2, '01', '02', NULL, 904, '0001', false),
+       (8544, 'T01-7007', 3, '01', '02', NULL, NULL, '0001', false),
        (8545, NULL, 8545, '01', NULL, NULL, NULL, '0001', false),
-       (8550, 'T01-0009', 1, '01', '02', NULL, NULL, '0001', false);
+       (8550, 'T01-7009', 1, '01', '02', NULL, NULL, '0001', false);
 INSERT INTO pocketpc.cajas_detalle (caja_id, codigoproducto, cantidad, sucursal, codigoempleado)
 VALUES (8401, 'P-0001', 4, '01', '0001'), (8501, 'P-0006', 1, '01', '0001'), (8502, 'P-0001', 2, '01', '0001'),
        (8503, 'P-0004', 3, '01', '0001'), (8520, 'P-0004', 2, '01', '0001'), (8530, 'P-0003', 1, '01', '0001'),

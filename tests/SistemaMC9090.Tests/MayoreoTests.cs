@@ -22,7 +22,7 @@ namespace SistemaMC9090.Tests
         {
             string[] nombres = valores.Select((v, i) => "p" + i).ToArray();
             DataTable dt = new WebServices().getSelectReturnDataTable(sql, nombres, valores);
-            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
+            return dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value ? dt.Rows[0][0] : null;
         }
 
         /// <summary>Message boxes are answered Yes (or OK); any other dialog is cancelled.</summary>
@@ -149,6 +149,8 @@ namespace SistemaMC9090.Tests
             ListView lista = Ui.Campo<ListView>(f, "ListaCajas");
             Assert.Equal(new[] { "Caja 1 - (6)", "Caja 2 - (0)" }, Cajas(lista));
             Assert.Equal("6 de 18 unidades en 2 cajas", Ui.Campo<TextBox>(f, "txtProductosEnCaja").Text);
+            DataRow resumen = Ui.Campo<DataSet>(f, "dsDetalleProductoEmpaque1").Tables["DetalleEmpaque"].Rows[1];
+            Assert.Equal("P-0002 2 CAJA #1", resumen["codigoproducto"] + " " + resumen["falta_empacar"] + " " + resumen["ubicaciones"]);
 
             Seleccionar(lista, 0);
             var avisos = Ui.Aceptando(() => Ui.Llamar(f, "mnuEliminarCaja_Click", null, EventArgs.Empty));
@@ -207,7 +209,7 @@ namespace SistemaMC9090.Tests
             Assert.Equal("P-0001:4 P-0002:1", Valor("select string_agg(codigoproducto || ':' || cantidad, ' ' order by codigoproducto) from pocketpc.solicitudes_empaque_cajas_detalle where cajaid = '8311'"));
 
             var transferencia = new frmEmpaqueProductosPorCaja("8401", "01");
-            Assert.Equal("Caja #1 - Transf. T01-0001", Ui.Campo<Label>(transferencia, "lblTitulo").Text);
+            Assert.Equal("Caja #1 - Transf. T01-7001", Ui.Campo<Label>(transferencia, "lblTitulo").Text);
             Empacar(transferencia, P0004);
             avisos = Ui.Aceptando(() => Empacar(transferencia, P0001));
             Assert.StartsWith("No se puede empacar más de lo solicitado", avisos.Single());
@@ -226,7 +228,7 @@ namespace SistemaMC9090.Tests
 
             var f = new frmCajasTransferencias("01");
             f.Show();
-            Ui.Campo<TextBox>(f, "txtNumeroTransferencia").Text = "T01-0001";
+            Ui.Campo<TextBox>(f, "txtNumeroTransferencia").Text = "T01-7001";
             Ui.Llamar(f, "txtNumeroTransferencia_KeyPress", null, new KeyPressEventArgs('\r'));
             ListView lista = Ui.Campo<ListView>(f, "ListaCajas");
             Assert.Equal(new[] { "Caja 1", "Caja 2" }, Cajas(lista));
@@ -245,10 +247,10 @@ namespace SistemaMC9090.Tests
             using (var impresora = new ServicioImpresion())
             {
                 Ui.Aceptando(() => Ui.Llamar(f, "mnuEtiquetasPorCaja_Click", null, EventArgs.Empty));
-                Assert.Equal(new[] { "runreport\trptEtiquetasEmpaqueParaCajas\tT01-0001" }, impresora.Ordenes);
+                Assert.Equal(new[] { "runreport\trptEtiquetasEmpaqueParaCajas\tT01-7001" }, impresora.Ordenes);
             }
             f.Close();
-            Assert.Equal("1 3", Valor("select string_agg(orden_numerico_caja::text, ' ' order by orden_numerico_caja) from pocketpc.cajas where numerotransferencia = 'T01-0001'"));
+            Assert.Equal("1 3", Valor("select string_agg(orden_numerico_caja::text, ' ' order by orden_numerico_caja) from pocketpc.cajas where numerotransferencia = 'T01-7001'"));
         }
     }
 }

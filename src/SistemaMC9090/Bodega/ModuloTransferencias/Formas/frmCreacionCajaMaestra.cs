@@ -55,12 +55,27 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
             if (e.KeyCode != Keys.Enter || txtCaja.Text.Trim() == "")
                 return;
             int cajaId;
-            if (int.TryParse(txtCaja.Text.Trim(), out cajaId))
-                AbrirCaja("CAJA #" + cajaId, cajaId);
+            if (int.TryParse(txtCaja.Text.Trim(), out cajaId) && EsCajaMaestra(cajaId))
+                AbrirCaja("CAJA MAESTRA #" + cajaId, cajaId);
             else
             {
-                CajasdeMensajes.AvisoError("¡Código de caja no válido!");
+                CajasdeMensajes.AvisoError("¡Código de caja maestra no válido!");
                 txtCaja.SelectAll();
+            }
+        }
+
+        private bool EsCajaMaestra(int pCajaId)
+        {
+            try
+            {
+                return new WebServices().getSelectReturnDataTable(
+                    "select caja_id from pocketpc.cajas where caja_id = @p_caja_id and numerotransferencia is null and sucursal_origen = @p_sucursal",
+                    new string[] { "p_caja_id", "p_sucursal" }, new object[] { pCajaId, sSucursal }).Rows.Count > 0;
+            }
+            catch (Exception ex)
+            {
+                CajasdeMensajes.AvisoError(ex.Message);
+                return false;
             }
         }
 

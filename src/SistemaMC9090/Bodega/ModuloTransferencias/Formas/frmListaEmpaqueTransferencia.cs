@@ -9,8 +9,8 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
     /// Packs the products of a real transfer into its boxes (pocketpc.ft_cajas_transferencia):
     /// each read adds the product's units to the chosen box, or takes them out in "Restar" mode,
     /// and no product may be packed beyond what the transfer carries
-    /// (pocketpc.ft_devuelve_detalle_empaque_transferencia). proPedidoListoParaEntregar is true
-    /// once every product of the transfer is packed.
+    /// (public.ft_devuelve_cantidad_producto_transferencia). proPedidoListoParaEntregar is true
+    /// once every product of the transfer is packed (pocketpc.ft_devuelve_detalle_empaque_transferencia).
     /// </summary>
     public class frmListaEmpaqueTransferencia : Form
     {
@@ -110,7 +110,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
             {
                 string codigoProducto = lector.DetallesLecturaActual.CodigoProducto;
                 int cantidad = Math.Max(lector.DetallesLecturaActual.CantidadLeida, 1);
-                int enCaja = CajaEmpaque.DevuelveCantidadProductoEmpacadoTransferencia(caja.CajaID, codigoProducto);
+                int enCaja = CajaEmpaque.DevuelveCantidadProductoEnEstaCaja(caja.CajaID.ToString(), codigoProducto);
                 if (rbtSumar.Checked)
                     Sumar(codigoProducto, cantidad, caja.CajaID, enCaja);
                 else if (enCaja < cantidad)
@@ -125,18 +125,16 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
 
         private void Sumar(string pCodigoProducto, int pCantidad, int pCajaID, int pEnCaja)
         {
-            DataRow fila = null;
-            foreach (DataRow f in dtDetalle.Rows)
-                if (f["codigoproducto"].ToString().Trim() == pCodigoProducto)
-                    fila = f;
-            if (fila == null)
+            int transferido = CajaEmpaque.devuelveCantidadTransferida(sNumeroTransferencia, pCodigoProducto);
+            if (transferido <= 0)
             {
                 CajasdeMensajes.AvisoError("El producto " + pCodigoProducto + " no está en la transferencia.");
                 return;
             }
-            if (Convert.ToInt32(fila["empacado"]) + pCantidad > Convert.ToInt32(fila["cantidad"]))
+            int empacado = CajaEmpaque.DevuelveCantidadProductoEmpacadoTransferencia(pCajaID, pCodigoProducto);
+            if (empacado + pCantidad > transferido)
             {
-                CajasdeMensajes.AvisoError("No se puede empacar más de lo transferido.\nTransferido: " + fila["cantidad"] + "  Empacado: " + fila["empacado"]);
+                CajasdeMensajes.AvisoError("No se puede empacar más de lo transferido.\nTransferido: " + transferido + "  Empacado: " + empacado);
                 return;
             }
             bool hecho = pEnCaja == 0

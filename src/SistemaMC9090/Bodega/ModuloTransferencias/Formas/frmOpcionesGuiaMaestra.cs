@@ -203,7 +203,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
             }
             catch (Exception ex)
             {
-                cmdCrear.Enabled = false;
+                cmdCrear.Enabled = true;
                 CajasdeMensajes.AvisoError("Fallo en la conexion " + ex.Message);
             }
         }
