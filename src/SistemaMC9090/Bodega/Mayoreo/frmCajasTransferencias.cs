@@ -399,10 +399,9 @@ namespace SistemaMC9090.Bodega.Mayoreo
                                     // a value such as O'Neil is sent as 'O''Neil' and stays one
                                     // SQL string literal.
                                     sql = sql.Replace(":p_transferencia", "'" + this.txtNumeroTransferencia.Text.Replace("'", "''") + "'");
-                    // The new box's order number is the count of rows now in the list plus one, so
-                    // the list must hold every box of this transfer when this runs; with an empty
-                    // list the first box gets order 1, and two devices adding at once can compute
-                    // the same order.
+                    // The new box's order number asked for is the count of rows now in the list plus
+                    // one; with an empty list the first box gets order 1. When that number is taken
+                    // the server gives the next free one.
                     sql = sql.Replace(":p_orden_caja", Convert.ToInt32(this.ListaCajas.Items.Count + 1).ToString());
                     sql = sql.Replace(":p_sucursal", "'" + this.sSucursal.Replace("'", "''") + "'");
 

@@ -555,10 +555,9 @@ namespace SistemaMC9090.Bodega.Mayoreo
 				{
                     String sql = @"select * from  pocketpc.sp_insertar_nueva_caja_mayoreo_despacho( :solicitudid , :ordencaja, :sucursal)";
 					sql = sql.Replace(":solicitudid", iSolicitudID.ToString());
-					// The new box's order number is the number of boxes listed plus one. For
-					// example, with 3 boxes shown, the new one gets 4. After a middle box is
-					// deleted this can repeat a number that already exists, because the list count
-					// no longer matches the highest number.
+					// The new box's order number asked for is the number of boxes listed plus one.
+					// For example, with 3 boxes shown, the new one gets 4. When a middle box was
+					// deleted that number is taken, and the server gives the next free one.
 					sql = sql.Replace(":ordencaja", Convert.ToInt32(ListaCajas.Items.Count + 1).ToString());
 					// The branch is sent as a quoted literal with single quotes doubled. A null
 					// branch is sent as an empty literal.
