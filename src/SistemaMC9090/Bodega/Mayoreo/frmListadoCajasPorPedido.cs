@@ -543,9 +543,6 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
 		private void menuItem4_Click(object sender, System.EventArgs e)
 		{
- 			Solicitudes ws = new Solicitudes();
-			ws.insertarEvento(this.iSolicitudID,1,this.pro_CodigoEmpleado ,3,0);
-			ws = null;
             this.Close();
 		}
 
@@ -558,10 +555,9 @@ namespace SistemaMC9090.Bodega.Mayoreo
 				{
                     String sql = @"select * from  pocketpc.sp_insertar_nueva_caja_mayoreo_despacho( :solicitudid , :ordencaja, :sucursal)";
 					sql = sql.Replace(":solicitudid", iSolicitudID.ToString());
-					// The new box's order number is the number of boxes listed plus one. For
-					// example, with 3 boxes shown, the new one gets 4. After a middle box is
-					// deleted this can repeat a number that already exists, because the list count
-					// no longer matches the highest number.
+					// The new box's order number asked for is the number of boxes listed plus one.
+					// For example, with 3 boxes shown, the new one gets 4. When a middle box was
+					// deleted that number is taken, and the server gives the next free one.
 					sql = sql.Replace(":ordencaja", Convert.ToInt32(ListaCajas.Items.Count + 1).ToString());
 					// The branch is sent as a quoted literal with single quotes doubled. A null
 					// branch is sent as an empty literal.
@@ -955,9 +951,8 @@ namespace SistemaMC9090.Bodega.Mayoreo
 		}
 
 		/// <summary>
-		/// Closing logs event 3 again, even when the Salir menu has already logged it before
-		/// calling Close. It then asks the server whether the order is complete and, if so, also
-		/// logs event 4.
+		/// Closing logs event 3 (end of packing). It then asks the server whether the order is
+		/// complete and, if so, also logs event 4.
 		/// </summary>
 		private void frmListadoCajasPorPedido_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
@@ -968,8 +963,6 @@ namespace SistemaMC9090.Bodega.Mayoreo
 			{
 				s.insertarEvento(this.iSolicitudID,1,this.pro_CodigoEmpleado,4,0);
 			}
-            // This calls Close from inside the Closing handler itself.
-            this.Close();
 		}
 
 		/// <summary>
