@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using SistemaMC9090.Biblioteca_de_Clases;
 
@@ -37,10 +38,18 @@ namespace SistemaMC9090.Entrega_Taller.Controles
         {
             if (e.KeyCode != Keys.Enter || txtCodigoEmpleado.Text.Trim() == "")
                 return;
-            string tecnico = txtCodigoEmpleado.Text.Trim();
-            if (!new Empleado().RecuperarRegistroPorCodigoEmpleado(tecnico))
+            string codigo = txtCodigoEmpleado.Text.Trim();
+            Empleado empleado = new Empleado();
+            if (!(empleado.RecuperarRegistroPorCodigoEmpleado(codigo) || empleado.RecuperarRegistroPorCodigoPublico(codigo)))
             {
-                CajasdeMensajes.AvisoError("El código " + tecnico + " no es de un técnico.");
+                CajasdeMensajes.AvisoError("El código " + codigo + " no es de un técnico.");
+                txtCodigoEmpleado.SelectAll();
+                return;
+            }
+            string tecnico = empleado.CodigoEmpleado.Trim();
+            if (!LlevaConosDelTecnico(tecnico))
+            {
+                CajasdeMensajes.AvisoError("La carretilla #" + iCodigoCarretilla + " no lleva conos del técnico " + tecnico + ".");
                 txtCodigoEmpleado.SelectAll();
                 return;
             }
@@ -54,6 +63,23 @@ namespace SistemaMC9090.Entrega_Taller.Controles
             pnlTecnico.Visible = false;
             ctl_productos_cono1.construirControl(iCodigoCarretilla, tecnico, sSucursal, sCodigoEmpleadoLogueado);
             ctl_productos_cono1.txtCodigoProducto.Focus();
+        }
+
+        /// <summary>Whether the cart carries products for the technician (a failed lookup says no).</summary>
+        private bool LlevaConosDelTecnico(string pTecnico)
+        {
+            try
+            {
+                DataTable productos = new WebServices().getSelectReturnDataTable(
+                    "SELECT count(*) FROM taller.ft_view_productos_cono_entrega(@carretilla, @tecnico)",
+                    new[] { "carretilla", "tecnico" }, new object[] { iCodigoCarretilla, pTecnico });
+                return Convert.ToInt32(productos.Rows[0][0]) > 0;
+            }
+            catch (Exception ex)
+            {
+                CajasdeMensajes.AvisoError("No se pudo revisar la carretilla.\n" + ex.Message);
+                return false;
+            }
         }
 
         private void forma_Closing(object sender, CancelEventArgs e)

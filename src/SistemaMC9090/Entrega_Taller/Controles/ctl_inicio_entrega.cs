@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using SistemaMC9090.Biblioteca_de_Clases;
 using SistemaMC9090.Entrega_Taller.Formularios;
@@ -34,19 +35,41 @@ namespace SistemaMC9090.Entrega_Taller.Controles
             string codigo = txtCarretillaCarnet.Text.Trim();
             if (codigo == "")
                 return;
-            int carretilla;
-            if (int.TryParse(codigo, out carretilla))
+            int carretilla = BuscarCarretilla(codigo);
+            Empleado tecnico = new Empleado();
+            if (carretilla > 0)
                 new frmDetalleConos(carretilla, sSucursal, sCodigoEmpleadoLogueado).ShowDialog();
-            else if (new Empleado().RecuperarRegistroPorCodigoEmpleado(codigo))
-                new frmListaConosTecnico(codigo, sSucursal, sCodigoEmpleadoLogueado).ShowDialog();
+            else if (carretilla == 0 && (tecnico.RecuperarRegistroPorCodigoEmpleado(codigo) || tecnico.RecuperarRegistroPorCodigoPublico(codigo)))
+                new frmListaConosTecnico(tecnico.CodigoEmpleado.Trim(), sSucursal, sCodigoEmpleadoLogueado).ShowDialog();
             else
             {
-                CajasdeMensajes.AvisoError("El código " + codigo + " no es de una carretilla ni de un técnico.");
+                if (carretilla == 0)
+                    CajasdeMensajes.AvisoError("El código " + codigo + " no es de una carretilla ni de un técnico.");
                 txtCarretillaCarnet.SelectAll();
                 return;
             }
             txtCarretillaCarnet.Text = "";
             txtCarretillaCarnet.Focus();
+        }
+
+        /// <summary>
+        /// The cart of the branch whose number is the code read, 0 when there is none, -1 when the
+        /// lookup failed (its message is already shown).
+        /// </summary>
+        private int BuscarCarretilla(string pCodigo)
+        {
+            try
+            {
+                DataTable carretilla = new WebServices().getSelectReturnDataTable(
+                    "SELECT carretilla FROM taller.carretillas WHERE carretilla::text = @codigo AND sucursal = @sucursal",
+                    new[] { "codigo", "sucursal" }, new object[] { pCodigo, sSucursal });
+                return carretilla.Rows.Count > 0 ? Convert.ToInt32(carretilla.Rows[0][0]) : 0;
+            }
+            catch (Exception ex)
+            {
+                CajasdeMensajes.AvisoError("No se pudo buscar la carretilla.\n" + ex.Message);
+                return -1;
+            }
         }
 
         private Label lblescanee;
