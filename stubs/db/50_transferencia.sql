@@ -106,13 +106,6 @@ BEGIN
                     WHERE numerotransferencia = p_numero_transferencia AND sucursal = p_sucursal AND NOT empacada);
 END $$ LANGUAGE plpgsql;
 
--- Transfers of the requisition made at the branch that are not packed yet.
-CREATE FUNCTION pocketpc.ft_view_obtener_numero_transferencias_v3(p_numerorequisicion integer, p_sucursal text)
-RETURNS bigint AS $$
-    SELECT count(*) FROM public.transferencias
-     WHERE numerorequisicion = p_numerorequisicion AND sucursal = p_sucursal AND NOT empacada;
-$$ LANGUAGE sql;
-
 -- Transfers of a requisition still to pack, from any branch, counted on their origin rows.
 CREATE FUNCTION pocketpc.ft_view_obtener_numero_transferencias(p_numero_requisicion integer)
 RETURNS integer AS $$

@@ -117,11 +117,12 @@ namespace SistemaMC9090.Tests
             Escribir(f, "txtCodigoBarra", "7501000000048", "txtCodigoBarra_KeyDown");
             Assert.Equal("Inv.: 100   Estante: B-01-01", Texto(f, "lblInventario"));
             var movimientos = (DataTable)Ui.Campo<DataGrid>(f, "grdMovimientos").DataSource;
-            Assert.Equal(4, movimientos.Rows.Count);
-            Assert.Equal(new object[] { "12/03/24 16:00", "UBICACION", "B-01-01", 0 }, movimientos.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "CONTEO", "TI-3501", 3 }, new[] { movimientos.Rows[1][1], movimientos.Rows[1][2], movimientos.Rows[1][3] });
-            Assert.Equal(new object[] { "RECIBO", "T-3503", 20 }, new[] { movimientos.Rows[2][1], movimientos.Rows[2][2], movimientos.Rows[2][3] });
-            Assert.Equal(new object[] { "TRANSF.", "T-3502", -10 }, new[] { movimientos.Rows[3][1], movimientos.Rows[3][2], movimientos.Rows[3][3] });
+            // Newest first; the four oldest are this area's seed (other areas' seeds add transfers).
+            int n = movimientos.Rows.Count - 4;
+            Assert.Equal(new object[] { "12/03/24 16:00", "UBICACION", "B-01-01", 0 }, movimientos.Rows[n].ItemArray);
+            Assert.Equal(new object[] { "CONTEO", "TI-3501", 3 }, new[] { movimientos.Rows[n + 1][1], movimientos.Rows[n + 1][2], movimientos.Rows[n + 1][3] });
+            Assert.Equal(new object[] { "RECIBO", "T-3503", 20 }, new[] { movimientos.Rows[n + 2][1], movimientos.Rows[n + 2][2], movimientos.Rows[n + 2][3] });
+            Assert.Equal(new object[] { "TRANSF.", "T-3502", -10 }, new[] { movimientos.Rows[n + 3][1], movimientos.Rows[n + 3][2], movimientos.Rows[n + 3][3] });
         }
 
         [Fact]
