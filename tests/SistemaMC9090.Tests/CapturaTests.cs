@@ -9,8 +9,17 @@ using Xunit;
 namespace SistemaMC9090.Tests
 {
     /// <summary>Captura de Datos and Ubicaciones (issue D), and the barcode reader.</summary>
-    public class CapturaTests
+    public class CapturaTests : IDisposable
     {
+        /// <summary>Puts back the shelves of the shared products that these tests move.</summary>
+        public void Dispose()
+        {
+            Consulta(@"update public.inventario i set estante = s.estante
+                         from (values ('P-0002', '01', 'A-01-02'), ('P-0003', '01', 'A-02-01'), ('P-0005', '01', 'B-02-03'),
+                                      ('P-0002', '02', 'A-01-02')) s (codigoproducto, sucursal, estante)
+                        where i.codigoproducto = s.codigoproducto and i.sucursal = s.sucursal");
+        }
+
         static readonly KeyPressEventArgs Enter = new KeyPressEventArgs('\r');
 
         internal static DataTable Consulta(string sql, params object[] valores)

@@ -227,9 +227,10 @@ namespace SistemaMC9090.Tests
         {
             var f = Toma("TI-0001");
             var ds = Ui.Campo<dsTomaInventario>(f, "dsTomaInventario1");
-            Assert.Equal(new[] { "P-0001", "P-0002", "P-0003", "P-0004" }, ds.TomaInventario.Select(r => r.codigoproducto).ToArray());
+            // Listed by shelf, and other tests may move these shared products.
+            Assert.Equal(new[] { "P-0001", "P-0002", "P-0003", "P-0004" }, ds.TomaInventario.Select(r => r.codigoproducto).OrderBy(c => c).ToArray());
             Assert.Equal(1, ds.OtrosProductosCapturadosEnTomaInventario.FindBycodigoproducto("P-0006").cantidadleida);
-            Assert.Equal("P-0004", Texto(f, "lblHasta"));
+            Assert.Equal(ds.TomaInventario.Last().codigoproducto, Texto(f, "lblHasta"));
 
             Escanear(f, "txtCodigoBarraProducto", "7501000000017");
             Escanear(f, "txtCodigoBarraProducto", "P-0005");
