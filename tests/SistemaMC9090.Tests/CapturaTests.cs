@@ -247,7 +247,8 @@ namespace SistemaMC9090.Tests
         public void CambiarUbicacionStoresTheNewShelfOfTheBranch()
         {
             var f = new frmCambiarUbicacion("P-0002", "02");
-            Ui.Campo<TextBox>(f, "txtNuevaUbicacion").Text = "A-09-09";
+            // Stored upper-cased, as the other shelf screens store it.
+            Ui.Campo<TextBox>(f, "txtNuevaUbicacion").Text = "a-09-09";
             Ui.Llamar(f, "mnuGuardar_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal("A-09-09", f.NuevaUbicacion);

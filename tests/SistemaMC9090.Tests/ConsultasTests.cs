@@ -123,6 +123,11 @@ namespace SistemaMC9090.Tests
             Assert.Equal(new object[] { "CONTEO", "TI-3501", 3 }, new[] { movimientos.Rows[n + 1][1], movimientos.Rows[n + 1][2], movimientos.Rows[n + 1][3] });
             Assert.Equal(new object[] { "RECIBO", "T-3503", 20 }, new[] { movimientos.Rows[n + 2][1], movimientos.Rows[n + 2][2], movimientos.Rows[n + 2][3] });
             Assert.Equal(new object[] { "TRANSF.", "T-3502", -10 }, new[] { movimientos.Rows[n + 3][1], movimientos.Rows[n + 3][2], movimientos.Rows[n + 3][3] });
+
+            // A code that is not found, left unlinked, clears the previous product's movements.
+            Ui.Respondiendo(() => Escribir(f, "txtCodigoBarra", "NO-EXISTE", "txtCodigoBarra_KeyDown"), x => DialogResult.No);
+            Assert.Equal("", Texto(f, "lblProducto") + Texto(f, "lblInventario"));
+            Assert.Null(Ui.Campo<DataGrid>(f, "grdMovimientos").DataSource);
         }
 
         [Fact]

@@ -33,7 +33,7 @@ namespace SistemaMC9090.Bodega.Captura_de_Datos
 
         private void Guardar()
         {
-            string ubicacion = txtNuevaUbicacion.Text.Trim();
+            string ubicacion = txtNuevaUbicacion.Text.Trim().ToUpper();
             if (ubicacion == "")
             {
                 CajasdeMensajes.AvisoError("Debe leer o escribir la nueva ubicación.");

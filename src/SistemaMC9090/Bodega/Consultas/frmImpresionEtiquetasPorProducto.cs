@@ -181,7 +181,7 @@ namespace SistemaMC9090.Bodega.Consultas
             // 
             this.lblCantidad.Location = new System.Drawing.Point(5, 140);
             this.lblCantidad.Name = "lblCantidad";
-            this.lblCantidad.Size = new System.Drawing.Size(120, 18);
+            this.lblCantidad.Size = new System.Drawing.Size(120, 32);
             this.lblCantidad.Text = "Cantidad de etiquetas:";
             // 
             // txtCantidad

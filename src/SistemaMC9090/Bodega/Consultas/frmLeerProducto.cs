@@ -28,6 +28,8 @@ namespace SistemaMC9090.Bodega.Consultas
             LectorCodigoBarra lector = new LectorCodigoBarra(sSucursal);
             if (!lector.Leer(codigo))
             {
+                lblProducto.Text = lblInventario.Text = "";
+                grdMovimientos.DataSource = null;
                 txtCodigoBarra.SelectAll();
                 return;
             }
