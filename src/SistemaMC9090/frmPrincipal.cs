@@ -557,6 +557,8 @@ namespace SistemaMC9090
                         // Kept so the configuration form (menuItem29) opens with the current
                         // listener state.
                         AlarmaRequisiciones = localConfig.HiloRequisicionesEncendido;
+                        // The bar fills the form and sits above the indicators, so they are raised over it.
+                        imgEncendido.BringToFront(); imgApagado.BringToFront();
                         // When the listener is on, the lime indicator shows and the bar's
                         // listening thread starts. When it is off, the red indicator shows and the
                         // bar is filled once with code 3. Both indicators start hidden in the

@@ -98,6 +98,8 @@ namespace SistemaMC9090.Tests
             Assert.Equal("Usuario: Juan Perez", Ui.Campo<string>(principal, "NombreEmpleadoLogin"));
             Assert.Equal("Windows Mobile", Ui.Campo<string>(principal, "Sistema_Operativo"));
             Assert.True(Ui.Campo<PictureBox>(principal, "imgApagado").Visible);
+            Assert.True(principal.Controls.GetChildIndex(Ui.Campo<PictureBox>(principal, "imgApagado")) <
+                        principal.Controls.GetChildIndex(Ui.Campo<Control>(principal, "cBarraRequisiciones1")));
             Cerrar(principal);
         }
 
