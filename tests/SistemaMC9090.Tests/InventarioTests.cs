@@ -239,6 +239,7 @@ namespace SistemaMC9090.Tests
             Assert.Equal(1, Leido("TI-0001", "P-0001"));
             Assert.Equal(new[] { 1, 2 }, new[] { Otro("TI-0001", "P-0005"), Otro("TI-0001", "P-0006") });
 
+            Assert.True(Ui.Campo<MenuItem>(f, "menuItem2").Enabled);
             var textos = Ui.Aceptando(() => Ui.Llamar(f, "menuItem2_Click", null, EventArgs.Empty));
             Assert.Equal("Se han guardado satisfactoriamente las lecturas.", textos.Last());
             Assert.Equal(new[] { 1, 1, 2 }, new[] { Leido("TI-0001", "P-0001"), Otro("TI-0001", "P-0005"), Otro("TI-0001", "P-0006") });

@@ -906,7 +906,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
             // 
             // menuItem2
             // 
-            this.menuItem2.Enabled = false;
+            this.menuItem2.Enabled = true;
             this.menuItem2.Text = "Guardar Cambios";
             this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
             // 
