@@ -728,6 +728,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Componentes
             // 
             // cmdCrearCajaMaestra
             // 
+            this.cmdCrearCajaMaestra.BackColor = System.Drawing.SystemColors.Control;
+            this.cmdCrearCajaMaestra.Font = new System.Drawing.Font("Tahoma", 7F, System.Drawing.FontStyle.Regular);
             this.cmdCrearCajaMaestra.Location = new System.Drawing.Point(0, 0);
             this.cmdCrearCajaMaestra.Name = "cmdCrearCajaMaestra";
             this.cmdCrearCajaMaestra.Size = new System.Drawing.Size(137, 20);
@@ -797,6 +799,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Componentes
             // 
             // cmdGuia
             // 
+            this.cmdGuia.BackColor = System.Drawing.SystemColors.Control;
             this.cmdGuia.Location = new System.Drawing.Point(0, 20);
             this.cmdGuia.Name = "cmdGuia";
             this.cmdGuia.Size = new System.Drawing.Size(137, 25);
