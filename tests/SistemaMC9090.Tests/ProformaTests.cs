@@ -206,6 +206,8 @@ namespace SistemaMC9090.Tests
             Assert.Contains("No se puede recibir menos de la cantidad cero", Leer(picking, "7501000000024").Single());
             Assert.Equal(new object[] { 0, -2 }, new[] { grid[0, 3], grid[0, 5] });
 
+            // The user reaches the save only while the menu item is on; the scans turned it on.
+            Assert.True(Ui.Campo<MenuItem>(picking, "mnuGuardar").Enabled);
             List<string> textos = Ui.Aceptando(() => Ui.Llamar(picking, "mnuGuardar_Click", null, EventArgs.Empty));
             Assert.Contains("Estado de Requisición Guardado Satisfactoriamente.", textos);
             Assert.Equal(0, Consulta("select cantidad_leida from public.requisicionesdetalle where requisiciondetalleid = 4521").Rows[0][0]);

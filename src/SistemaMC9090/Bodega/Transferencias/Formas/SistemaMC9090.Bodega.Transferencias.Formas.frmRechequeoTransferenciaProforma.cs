@@ -1590,7 +1590,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             this.chkHuboCambios.TabIndex = 6;
             this.chkHuboCambios.Text = "Cambios Hechos";
             this.chkHuboCambios.Visible = false;
-            this.chkHuboCambios.CheckStateChanged += new System.EventHandler(this.chkHuboCambios_CheckStateChanged);
+            this.chkHuboCambios.CheckedChanged += new System.EventHandler(this.chkHuboCambios_CheckStateChanged);
             // 
             // lblEstadoConexion
             // 
