@@ -376,7 +376,6 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
                     // the "other products" list, and only if it is in neither is it added as a new
                     // other product.
                     dsTomaInventario.TomaInventarioRow  drwToma = BuscarFila( lector.DetallesLecturaActual.CodigoProducto );
-                    int nCantidad;
 
                     if (drwToma != null)
                     {
@@ -394,16 +393,6 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
                         }
                         // The server receives the product's running total, as on save, so it
                         // holds the true count after every scan.
-                        nCantidad = 0;
-                        nCantidad = lector.DetallesLecturaActual.CantidadLeida;
-                        if (rbtSumando.Checked)
-                        {
-                            nCantidad = nCantidad;
-                        }
-                        else if (rbtRestando.Checked)
-                        {
-                            nCantidad = nCantidad * -1;
-                        }
                         ActualizarTomaInventario(txtNumeroTomaInventario.Text.Trim(), sSucursal, drwToma.codigoproducto, drwToma.cantidadleida);
 
                     }
