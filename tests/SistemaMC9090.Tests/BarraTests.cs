@@ -89,11 +89,6 @@ namespace SistemaMC9090.Tests
             return tabla.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[columna])).ToList();
         }
 
-        static DataTable Sql(string sql, params object[] valores)
-        {
-            return new WebServices().getSelectReturnDataTable(sql, valores.Select((v, i) => "p" + i).ToArray(), valores);
-        }
-
         [Fact]
         public void RequisicionesSeLlenanYAbrenSuMenuDeOpciones()
         {
@@ -123,16 +118,16 @@ namespace SistemaMC9090.Tests
                 Assert.NotNull(menu);
                 Assert.Equal(5001, menu.Pro_NumeroRequisicion);
                 Assert.Equal("01", menu.proSucursal);
-                Assert.Equal("0001", Sql("select codigoempleado_trabaja_requisicion from public.requisiciones where numerorequisicion = 5001").Rows[0][0]);
+                Assert.Equal("0001", Ui.Sql("select codigoempleado_trabaja_requisicion from public.requisiciones where numerorequisicion = 5001").Rows[0][0]);
 
                 // The context menu reloads it.
-                Sql("insert into public.requisiciones (numerorequisicion, sucursalsolicitante, sucursalsolicitada, estado) values (5009, '02', '01', 1)");
+                Ui.Sql("insert into public.requisiciones (numerorequisicion, sucursalsolicitante, sucursalsolicitada, estado) values (5009, '02', '01', 1)");
                 try
                 {
                     grid.ContextMenu.MenuItems[1].PerformClick();
                     Assert.Contains("5009", Valores(Tabla(barra, "Requisiciones"), "numerorequisicion"));
                 }
-                finally { Sql("delete from public.requisiciones where numerorequisicion = 5009"); }
+                finally { Ui.Sql("delete from public.requisiciones where numerorequisicion = 5009"); }
             }
         }
 
@@ -174,13 +169,13 @@ namespace SistemaMC9090.Tests
                 Assert.Equal("True", Convert.ToString(ot["factura_asociada_ot"]));
 
                 var grid = Ui.Campo<DataGrid>(barra, "grdPedidosLocales");
-                Sql("update pocketpc.solicitudes set estado_solicitud = 3 where solicitudid = 5002");
+                Ui.Sql("update pocketpc.solicitudes set estado_solicitud = 3 where solicitudid = 5002");
                 try
                 {
                     grid.ContextMenu.MenuItems[1].PerformClick();
                     Assert.DoesNotContain("5002", Valores(Tabla(barra, "PedidosLocales"), "solicitudid"));
                 }
-                finally { Sql("update pocketpc.solicitudes set estado_solicitud = 1 where solicitudid = 5002"); }
+                finally { Ui.Sql("update pocketpc.solicitudes set estado_solicitud = 1 where solicitudid = 5002"); }
             }
         }
 
@@ -207,7 +202,7 @@ namespace SistemaMC9090.Tests
 
         static DataTable Eventos(int solicitudid)
         {
-            return Sql("select tipo_evento, codigoempleado, fecha_hora_inicio is not null as inicio, fecha_hora_fin is not null as fin from pocketpc.tiempos_eventos where id_pedido_requisicion = @p0 and tipo_solicitud = 0 order by id", solicitudid);
+            return Ui.Sql("select tipo_evento, codigoempleado, fecha_hora_inicio is not null as inicio, fecha_hora_fin is not null as fin from pocketpc.tiempos_eventos where id_pedido_requisicion = @p0 and tipo_solicitud = 0 order by id", solicitudid);
         }
 
         [Fact]
@@ -228,7 +223,7 @@ namespace SistemaMC9090.Tests
                 Assert.Equal(0, eventos.Rows[0]["tipo_evento"]);
                 Assert.Equal("0001", eventos.Rows[0]["codigoempleado"]);
                 Assert.Equal(true, eventos.Rows[0]["inicio"]);
-                DataTable solicitud = Sql("select codigoempleado_trabajo_solicitud, estado_solicitud from pocketpc.solicitudes where solicitudid = 5001");
+                DataTable solicitud = Ui.Sql("select codigoempleado_trabajo_solicitud, estado_solicitud from pocketpc.solicitudes where solicitudid = 5001");
                 Assert.Equal("0001", solicitud.Rows[0][0]);
                 Assert.Equal(2, solicitud.Rows[0][1]);
             }
@@ -252,7 +247,7 @@ namespace SistemaMC9090.Tests
                 Assert.Equal(true, eventos.Rows[0]["inicio"]);
                 Assert.Equal(1, eventos.Rows[1]["tipo_evento"]);
                 Assert.Equal(true, eventos.Rows[1]["fin"]);
-                DataTable recoleccion = Sql("select codigoempleado, solicitud_recoleccion_iniciada from pocketpc.recolecciones where solicitudid = 5002");
+                DataTable recoleccion = Ui.Sql("select codigoempleado, solicitud_recoleccion_iniciada from pocketpc.recolecciones where solicitudid = 5002");
                 Assert.Equal("0001", recoleccion.Rows[0][0]);
                 Assert.Equal(true, recoleccion.Rows[0][1]);
             }
@@ -265,7 +260,7 @@ namespace SistemaMC9090.Tests
             {
                 var textos = Trabajar(pantalla, 5003, (barra, grid) => Ui.Llamar(barra, "grdPedidosLocales_DoubleClick", grid, EventArgs.Empty), f => DialogResult.Yes);
                 Assert.Equal(new[] { "Desea Liberar esta Solicitud que fue Asociada una OT?", "Liberada con exito!" }, textos);
-                DataTable solicitud = Sql("select factura_asociada_ot, codigo_empleado_libera_fact_ot from pocketpc.solicitudes where solicitudid = 5003");
+                DataTable solicitud = Ui.Sql("select factura_asociada_ot, codigo_empleado_libera_fact_ot from pocketpc.solicitudes where solicitudid = 5003");
                 Assert.Equal(false, solicitud.Rows[0][0]);
                 Assert.Equal("0001", solicitud.Rows[0][1]);
                 var pedidos = Tabla(pantalla.Barra, "PedidosLocales");
@@ -285,7 +280,7 @@ namespace SistemaMC9090.Tests
                 Assert.Equal("80", Ui.Campo<string>(menu, "sSucursal"));
                 Assert.Equal("8001", menu.PRO_codigoEmpleado);
                 Assert.Equal(1, Eventos(5004).Rows.Count);
-                Assert.Equal(0, Sql("select * from pocketpc.recolecciones where solicitudid = 5004").Rows.Count);
+                Assert.Equal(0, Ui.Sql("select * from pocketpc.recolecciones where solicitudid = 5004").Rows.Count);
             }
         }
 
@@ -421,7 +416,7 @@ namespace SistemaMC9090.Tests
         {
             Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Raiz, "stubs", "sonido", "asound.conf"));
             int puerto = PuertoLibre();
-            Sql("update pocketpc.servidor set puertorequisiciones = @p0 where sucursal = '01'", puerto);
+            Ui.Sql("update pocketpc.servidor set puertorequisiciones = @p0 where sucursal = '01'", puerto);
             try
             {
                 using (var pantalla = new Pantalla())
@@ -437,7 +432,7 @@ namespace SistemaMC9090.Tests
                     Assert.True(Ui.Campo<Thread>(barra, "hilo").Join(5000));
                 }
             }
-            finally { Sql("update pocketpc.servidor set puertorequisiciones = 9200 where sucursal = '01'"); }
+            finally { Ui.Sql("update pocketpc.servidor set puertorequisiciones = 9200 where sucursal = '01'"); }
         }
 
         [Fact]

@@ -14,20 +14,13 @@ namespace SistemaMC9090.Tests
         /// <summary>Puts back the shelves of the shared products that these tests move.</summary>
         public void Dispose()
         {
-            Consulta(@"update public.inventario i set estante = s.estante
+            Ui.Sql(@"update public.inventario i set estante = s.estante
                          from (values ('P-0002', '01', 'A-01-02'), ('P-0003', '01', 'A-02-01'), ('P-0005', '01', 'B-02-03'),
                                       ('P-0002', '02', 'A-01-02')) s (codigoproducto, sucursal, estante)
                         where i.codigoproducto = s.codigoproducto and i.sucursal = s.sucursal");
         }
 
         static readonly KeyPressEventArgs Enter = new KeyPressEventArgs('\r');
-
-        internal static DataTable Consulta(string sql, params object[] valores)
-        {
-            var nombres = new string[valores.Length];
-            for (int i = 0; i < valores.Length; i++) nombres[i] = "p" + i;
-            return new WebServices().getSelectReturnDataTable(sql, nombres, valores);
-        }
 
         static UsersLogin Empleado()
         {
@@ -77,7 +70,7 @@ namespace SistemaMC9090.Tests
             Ui.Campo<TextBox>(f, "txtCodigoBarra").Text = "7509000000011";
             Escribir(f, "txtCantidad", "3");
             Assert.Equal("P-0002", Ui.Campo<Label>(f, "lblCodigoProducto").Text);
-            Assert.Equal(3, Consulta("select cantidad from public.productos_codigobarra where codigoproducto = 'P-0001' and codigobarra = @p0", "7509000000011").Rows[0][0]);
+            Assert.Equal(3, Ui.Sql("select cantidad from public.productos_codigobarra where codigoproducto = 'P-0001' and codigobarra = @p0", "7509000000011").Rows[0][0]);
 
             Ui.Llamar(f, "cmdPrimero_Click", null, EventArgs.Empty);
             ListBox lista = Ui.Campo<ListBox>(f, "ListaCodigoBarra");
@@ -85,7 +78,7 @@ namespace SistemaMC9090.Tests
             lista.SelectedIndex = 1;
             Ui.Aceptando(() => Ui.Llamar(f, "cmdBorrarCodigoBarra_Click", null, EventArgs.Empty));
             Assert.Equal(1, lista.Items.Count);
-            Assert.Equal(0, Consulta("select * from public.productos_codigobarra where codigobarra = @p0", "7509000000011").Rows.Count);
+            Assert.Equal(0, Ui.Sql("select * from public.productos_codigobarra where codigobarra = @p0", "7509000000011").Rows.Count);
         }
 
         [Fact]
@@ -103,7 +96,7 @@ namespace SistemaMC9090.Tests
             Ui.Campo<TextBox>(f, "txtCodigoBarra").Text = "7509000000028";
             Escribir(f, "txtCantidad", "12");
             Assert.Equal("P-0004", Ui.Campo<Label>(f, "lblCodigoProducto").Text);
-            Assert.Equal(12, Consulta("select cantidad from public.productos_codigobarra where codigoproducto = 'P-0001' and codigobarra = @p0", "7509000000028").Rows[0][0]);
+            Assert.Equal(12, Ui.Sql("select cantidad from public.productos_codigobarra where codigoproducto = 'P-0001' and codigobarra = @p0", "7509000000028").Rows[0][0]);
         }
 
         [Fact]
@@ -118,8 +111,8 @@ namespace SistemaMC9090.Tests
 
             var textos = Ui.Aceptando(() => Escribir(f, "txtUbicacion", "d-02-01"));
             Assert.Equal("Cambio de ubicacion realizado correctamente!", textos[1]);
-            Assert.Equal("D-02-01", Consulta("select estante from public.inventario where codigoproducto = 'P-0005' and sucursal = '01'").Rows[0][0]);
-            DataRow h = Consulta("select estante_anterior, codigoempleado from pocketpc.historial_ubicaciones where codigoproducto = 'P-0005'").Rows[0];
+            Assert.Equal("D-02-01", Ui.Sql("select estante from public.inventario where codigoproducto = 'P-0005' and sucursal = '01'").Rows[0][0]);
+            DataRow h = Ui.Sql("select estante_anterior, codigoempleado from pocketpc.historial_ubicaciones where codigoproducto = 'P-0005'").Rows[0];
             Assert.Equal(new object[] { "B-02-03", "0001" }, h.ItemArray);
 
             Escribir(f, "txtCodigo", "P-0005");
@@ -142,7 +135,7 @@ namespace SistemaMC9090.Tests
 
             var textos = Ui.Aceptando(() => Escribir(f, "txtUbicacion", "d-01-02"));
             Assert.Equal("Lote procesado correctamente!", textos[1]);
-            DataTable dt = Consulta("select codigoproducto from public.inventario where sucursal = '01' and estante = 'D-01-02' order by 1");
+            DataTable dt = Ui.Sql("select codigoproducto from public.inventario where sucursal = '01' and estante = 'D-01-02' order by 1");
             Assert.Equal(new[] { "P-0002", "P-0003" }, new[] { dt.Rows[0][0], dt.Rows[1][0] });
             Assert.Equal(0, Ui.Campo<DataTable>(f, "dtDatos").Rows.Count);
         }
@@ -159,7 +152,7 @@ namespace SistemaMC9090.Tests
             Assert.Equal("2 Prod. en Lote", Ui.Campo<Label>(f, "lblCantidadRegistros").Text);
             Escribir(f, "txtCodigo", "d-02-01");
 
-            DataTable dt = Consulta("select codigoproducto, ubicacion, codigoempleado from pocketpc.recoleccion_ubicacion_productos where sucursal = '01' and ubicacion = 'D-02-01' order by 1");
+            DataTable dt = Ui.Sql("select codigoproducto, ubicacion, codigoempleado from pocketpc.recoleccion_ubicacion_productos where sucursal = '01' and ubicacion = 'D-02-01' order by 1");
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal(new object[] { "P-0002", "D-02-01", "0001" }, dt.Rows[0].ItemArray);
             Assert.Equal("P-0003", dt.Rows[1][0]);
@@ -171,7 +164,7 @@ namespace SistemaMC9090.Tests
             var f = new frmBarridoBodega_SinInterpretacion("01", Empleado());
             Escribir(f, "txtCodigo", "CAJA-77");
             Escribir(f, "txtCodigo", "D-01-01");
-            DataTable dt = Consulta("select ubicacion from pocketpc.recoleccion_ubicacion_productos where codigoproducto = 'CAJA-77'");
+            DataTable dt = Ui.Sql("select ubicacion from pocketpc.recoleccion_ubicacion_productos where codigoproducto = 'CAJA-77'");
             Assert.Equal("D-01-01", dt.Rows[0][0]);
         }
 
@@ -252,7 +245,7 @@ namespace SistemaMC9090.Tests
             Ui.Llamar(f, "mnuGuardar_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal("A-09-09", f.NuevaUbicacion);
-            Assert.Equal("A-09-09", Consulta("select estante from public.inventario where codigoproducto = 'P-0002' and sucursal = '02'").Rows[0][0]);
+            Assert.Equal("A-09-09", Ui.Sql("select estante from public.inventario where codigoproducto = 'P-0002' and sucursal = '02'").Rows[0][0]);
         }
 
         [Fact]

@@ -91,7 +91,7 @@ namespace SistemaMC9090.Tests
             cantidad.Text = "5";
             var textos = Ui.Aceptando(() => Ui.Llamar(f, "menuItem1_Click", null, EventArgs.Empty));
             Assert.Equal(new[] { "Transaccion exitosa" }, textos);
-            Assert.Equal(5, CapturaTests.Consulta("select cantidad_exhibicion from public.inventario where codigoproducto = 'P-0006' and sucursal = '01'").Rows[0][0]);
+            Assert.Equal(5, Ui.Sql("select cantidad_exhibicion from public.inventario where codigoproducto = 'P-0006' and sucursal = '01'").Rows[0][0]);
         }
 
         [Fact]
@@ -107,7 +107,7 @@ namespace SistemaMC9090.Tests
             cantidad.Text = "-2";
             var textos = Ui.Aceptando(() => Ui.Llamar(f, "menuItem1_Click", null, EventArgs.Empty));
             Assert.Contains("no puede ser negativa", textos[0]);
-            Assert.Equal(0, CapturaTests.Consulta("select cantidad_exhibicion from public.inventario where codigoproducto = 'P-0005' and sucursal = '01'").Rows[0][0]);
+            Assert.Equal(0, Ui.Sql("select cantidad_exhibicion from public.inventario where codigoproducto = 'P-0005' and sucursal = '01'").Rows[0][0]);
         }
 
         [Fact]

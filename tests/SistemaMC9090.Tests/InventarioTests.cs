@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Galnelin.Core.Users_Login;
-using SistemaMC9090.Biblioteca_de_Clases;
 using SistemaMC9090.Bodega.GuardarMercaderia;
 using SistemaMC9090.Bodega.Toma_de_Inventario;
 using SistemaMC9090.Bodega.Toma_de_Inventario_activos;
@@ -25,14 +24,9 @@ namespace SistemaMC9090.Tests
             return u;
         }
 
-        static DataTable Sql(string sql, params object[] valores)
-        {
-            return new WebServices().getSelectReturnDataTable(sql, valores.Select((v, i) => "p" + i).ToArray(), valores);
-        }
-
         static object Uno(string sql, params object[] valores)
         {
-            return Sql(sql, valores).Rows[0][0];
+            return Ui.Sql(sql, valores).Rows[0][0];
         }
 
         // Types the text in the box and presses Enter, through the handler the box is wired to;
@@ -163,7 +157,7 @@ namespace SistemaMC9090.Tests
             Assert.Empty(Escanear(f, "txtCodigoBarraProducto", "D-01-01"));
             Ui.Aceptando(() => Ui.Llamar(f, "cmdOk_Click", null, EventArgs.Empty));
 
-            var fila = Sql("select supervisado, resultado_supervision, guardado, codigoempleado_superviso from pocketpc.guardado_mercaderia where codigoproducto = 'P-9303'").Rows[0];
+            var fila = Ui.Sql("select supervisado, resultado_supervision, guardado, codigoempleado_superviso from pocketpc.guardado_mercaderia where codigoproducto = 'P-9303'").Rows[0];
             Assert.Equal(new object[] { true, 1, true, "0002" }, fila.ItemArray);
             Assert.Equal("Si", Ui.Campo<dsGuardarMercaderia>(f, "dsGuardarMercaderia1").SupervisarMercaderia[0].supervisado_texto);
             Assert.Equal("2 de 2", Texto(f, "lblIndexador"));
@@ -194,9 +188,9 @@ namespace SistemaMC9090.Tests
             Assert.Equal("D-01-02", historial.Rows[0]["ubicacion"]);
             Assert.Equal(new[] { "Historial de Guardado", "Este es el ultimo registro a supervisar." }, textos);
 
-            var fila = Sql("select supervisado, resultado_supervision, guardado, ubicacion_supervision from pocketpc.guardado_mercaderia where codigoproducto = 'P-9305' and tipodocumento = 'TRANSFERENCIA'").Rows[0];
+            var fila = Ui.Sql("select supervisado, resultado_supervision, guardado, ubicacion_supervision from pocketpc.guardado_mercaderia where codigoproducto = 'P-9305' and tipodocumento = 'TRANSFERENCIA'").Rows[0];
             Assert.Equal(new object[] { true, 0, false, "D-02-01" }, fila.ItemArray);
-            var bolson = Sql("select codigoproducto, guardado from pocketpc.sp_devuelve_detalle_productos_a_guardar_v3('', '01', true, current_date, '0001', false)");
+            var bolson = Ui.Sql("select codigoproducto, guardado from pocketpc.sp_devuelve_detalle_productos_a_guardar_v3('', '01', true, current_date, '0001', false)");
             Assert.Contains(bolson.Rows.Cast<DataRow>(), r => (string)r[0] == "P-9305" && !(bool)r[1]);
             f.Dispose();
         }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using SistemaMC9090.Biblioteca_de_Clases;
 using SistemaMC9090.Bodega.Mayoreo;
 using SistemaMC9090.Bodega.Transferencias.Formas;
 using Xunit;
@@ -20,8 +19,7 @@ namespace SistemaMC9090.Tests
 
         internal static object Valor(string sql, params object[] valores)
         {
-            string[] nombres = valores.Select((v, i) => "p" + i).ToArray();
-            DataTable dt = new WebServices().getSelectReturnDataTable(sql, nombres, valores);
+            DataTable dt = Ui.Sql(sql, valores);
             return dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value ? dt.Rows[0][0] : null;
         }
 

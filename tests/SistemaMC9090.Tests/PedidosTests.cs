@@ -21,19 +21,14 @@ namespace SistemaMC9090.Tests
     /// </summary>
     public class PedidosTests
     {
-        static DataTable Sql(string sql, params object[] valores)
-        {
-            return new WebServices().getSelectReturnDataTable(sql, valores.Select((v, i) => "p" + i).ToArray(), valores);
-        }
-
         static object Valor(string sql, params object[] valores)
         {
-            return Sql(sql, valores).Rows[0][0];
+            return Ui.Sql(sql, valores).Rows[0][0];
         }
 
         static int[] Linea(int detalle)
         {
-            DataRow r = Sql("select cantidad_encontrada, cantidad_entregada, cantidad_devuelta from pocketpc.solicitudes_detalle where solicituddetalleid = @p0", detalle).Rows[0];
+            DataRow r = Ui.Sql("select cantidad_encontrada, cantidad_entregada, cantidad_devuelta from pocketpc.solicitudes_detalle where solicituddetalleid = @p0", detalle).Rows[0];
             return new[] { (int)r[0], (int)r[1], (int)r[2] };
         }
 
@@ -102,7 +97,7 @@ namespace SistemaMC9090.Tests
             Assert.False(recoleccion.Enabled);
             Assert.Equal(new[] { 2, 0, 0 }, Linea(120101));
             Assert.Equal(new[] { 1, 0, 0 }, Linea(120102));
-            Assert.Equal("INICIO_RECOLECCION,FIN_RECOLECCION", string.Join(",", Sql("select evento from pocketpc.eventos_solicitudes where solicitudid = 1201 order by id").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("INICIO_RECOLECCION,FIN_RECOLECCION", string.Join(",", Ui.Sql("select evento from pocketpc.eventos_solicitudes where solicitudid = 1201 order by id").Rows.Cast<DataRow>().Select(r => r[0])));
             Assert.Equal("0001", Valor("select codigoempleado from pocketpc.tracking_solicitudes where solicitudid = 1201 and estado = 'INICIO_RECOLECCION'"));
             Assert.Equal(true, Valor("select solicitud_recoleccion_terminada from pocketpc.recolecciones where solicitudid = 1201"));
             Assert.Equal(3L, Valor("select count(*) from pocketpc.solicitudes_detalle_lecturas where solicitudid = 1201 and id_tipo_evento = 1"));
@@ -220,7 +215,7 @@ namespace SistemaMC9090.Tests
             });
             Assert.Equal(11, Valor("select id_razon from pocketpc.solicitudes_detalle_razones where solicituddetalleid = 121002 and evento_posteo = 2"));
             Assert.Equal(1, Linea(121001)[1]);
-            Assert.Equal("0005:1,0005:1", string.Join(",", Sql("select codigoempleado_solicitante, cantidad_entrada from pocketpc.prestamos_movimientos where solicitudid = 1210 order by solicituddetalleid").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
+            Assert.Equal("0005:1,0005:1", string.Join(",", Ui.Sql("select codigoempleado_solicitante, cantidad_entrada from pocketpc.prestamos_movimientos where solicitudid = 1210 order by solicituddetalleid").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
             Assert.False((bool)Valor("select entrega_completada from pocketpc.solicitudes_avance where solicitudid = 1210"));
         }
 
@@ -251,7 +246,7 @@ namespace SistemaMC9090.Tests
             Assert.Equal("D-01-01", Valor("select estante from public.inventario where codigoproducto = 'P-1201' and sucursal = '01'"));
             Assert.Equal(new[] { 1, 0, 0 }, Linea(120601));
             Assert.Equal(new[] { 0, 0, 0 }, Linea(120602));
-            Assert.Equal("1:FAC-1206", string.Join(",", Sql("select id_razon, numerofactura from pocketpc.solicitudes_detalle_razones where solicituddetalleid = 120602 and evento_posteo = 1").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
+            Assert.Equal("1:FAC-1206", string.Join(",", Ui.Sql("select id_razon, numerofactura from pocketpc.solicitudes_detalle_razones where solicituddetalleid = 120602 and evento_posteo = 1").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
             Assert.Equal("FIN_RECOLECCION", Valor("select estado from pocketpc.tracking_solicitudes where solicitudid = 1206"));
             Assert.Equal(true, Valor("select recoleccion_completada from pocketpc.solicitudes_avance where solicitudid = 1206"));
 
@@ -287,7 +282,7 @@ namespace SistemaMC9090.Tests
             Assert.Equal(DialogResult.OK, entrega.DialogResult);
             Assert.Equal("D-01-02", Valor("select estante from public.inventario where codigoproducto = 'P-1202' and sucursal = '01'"));
             Assert.Equal(new[] { 3, 2, 0 }, Linea(120801));
-            Assert.Equal("2:1204:0001", string.Join(",", Sql("select cantidad_salida, codigoempleado_solicitante, codigoempleado_entregas from pocketpc.prestamos_movimientos where solicitudid = 1208").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2])));
+            Assert.Equal("2:1204:0001", string.Join(",", Ui.Sql("select cantidad_salida, codigoempleado_solicitante, codigoempleado_entregas from pocketpc.prestamos_movimientos where solicitudid = 1208").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2])));
             Assert.Equal(1L, Valor("select count(*) from pocketpc.tiempos_eventos where id_pedido_requisicion = 1208 and tipo_evento = 4"));
         }
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using SistemaMC9090.Biblioteca_de_Clases;
 using SistemaMC9090.Bodega.Captura_de_Datos;
 using SistemaMC9090.Bodega.Transferencias.Formas;
 using SistemaMC9090.Bodega.Utilitarios;
@@ -19,12 +18,6 @@ namespace SistemaMC9090.Tests
     /// </summary>
     public class ProformaTests
     {
-        static DataTable Consulta(string sql, params object[] valores)
-        {
-            string[] nombres = valores.Select((v, i) => "p" + i).ToArray();
-            return new WebServices().getSelectReturnDataTable(sql, nombres, valores);
-        }
-
         static frmBarraRequisicionMenuOpciones AbrirMenu(int requisicion, string empleado)
         {
             return new frmBarraRequisicionMenuOpciones(requisicion, empleado) { proSucursal = "01" };
@@ -98,7 +91,7 @@ namespace SistemaMC9090.Tests
             menu.Show();
             Assert.Equal("FALTANTES DE VITRINA", Ui.Campo<TextBox>(menu, "txtRazon").Text);
             Assert.Equal("02", Ui.Campo<TextBox>(menu, "txtSucursalSolicitante").Text);
-            Assert.Equal("0002", Consulta("select codigoempleado_trabaja_requisicion from public.requisiciones where numerorequisicion = 4504").Rows[0][0]);
+            Assert.Equal("0002", Ui.Sql("select codigoempleado_trabaja_requisicion from public.requisiciones where numerorequisicion = 4504").Rows[0][0]);
             Assert.Equal(1, menu.proNumeroDeTransferencias);
             Assert.True(Ui.Campo<Button>(menu, "cmdRealizarEmpaque").Visible);
             Assert.False(Ui.Campo<Button>(menu, "cmdCerrarPedido").Visible);
@@ -139,20 +132,20 @@ namespace SistemaMC9090.Tests
 
             List<string> textos = Ui.Respondiendo(() => Ui.Llamar(picking, "cmdGuardarProForma_Click", null, EventArgs.Empty), Firmando("P0001", "clave1"));
 
-            DataTable proforma = Consulta("select numerotransferencia, sucursal, origen, destino, usuario, estado_rechequeo from public.transferencias_p where numerorequisicion = 4501");
+            DataTable proforma = Ui.Sql("select numerotransferencia, sucursal, origen, destino, usuario, estado_rechequeo from public.transferencias_p where numerorequisicion = 4501");
             string numero = (string)proforma.Rows.Cast<DataRow>().Single()["numerotransferencia"];
             Assert.StartsWith("01-", numero);
             Assert.Equal(new object[] { numero, "01", "01", "02", "P0001", 0 }, proforma.Rows[0].ItemArray);
             Assert.Contains("Se ha creado la Transferencia Proforma No. " + numero + ".", textos);
-            Assert.Equal(new[] { "P-0001:2", "P-0004:1" }, Consulta("select codigoproducto || ':' || cantidad from public.transferenciasdetalle_p where numerotransferencia = @p0 order by 1", numero)
+            Assert.Equal(new[] { "P-0001:2", "P-0004:1" }, Ui.Sql("select codigoproducto || ':' || cantidad from public.transferenciasdetalle_p where numerotransferencia = @p0 order by 1", numero)
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(0L, Consulta("select sum(cantidad_leida) from public.requisicionesdetalle where numerorequisicion = 4501").Rows[0][0]);
-            Assert.Equal(new[] { "FIN_RECOLECCION", "INICIO_RECOLECCION" }, Consulta("select evento from pocketpc.eventos_requisiciones where numerorequisicion = 4501 order by 1")
+            Assert.Equal(0L, Ui.Sql("select sum(cantidad_leida) from public.requisicionesdetalle where numerorequisicion = 4501").Rows[0][0]);
+            Assert.Equal(new[] { "FIN_RECOLECCION", "INICIO_RECOLECCION" }, Ui.Sql("select evento from pocketpc.eventos_requisiciones where numerorequisicion = 4501 order by 1")
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(new[] { 11, 12 }, Consulta("select id_estado from pocketpc.tracking_requisiciones where numerorequisicion = 4501 order by 1")
+            Assert.Equal(new[] { 11, 12 }, Ui.Sql("select id_estado from pocketpc.tracking_requisiciones where numerorequisicion = 4501 order by 1")
                 .Rows.Cast<DataRow>().Select(r => (int)r[0]));
             // What is in the pro forma is no longer pending.
-            Assert.Equal(new[] { "P-0001:3", "P-0004:9", "P-0005:2" }, Consulta("select codigoproducto || ':' || cantidadpendiente from pocketpc.v3_sp_devuelve_detalle_productos_en_requisicion(4501) order by 1")
+            Assert.Equal(new[] { "P-0001:3", "P-0004:9", "P-0005:2" }, Ui.Sql("select codigoproducto || ':' || cantidadpendiente from pocketpc.v3_sp_devuelve_detalle_productos_en_requisicion(4501) order by 1")
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.True(picking.IsDisposed);
             menu.Close();
@@ -170,12 +163,12 @@ namespace SistemaMC9090.Tests
             Assert.Contains("El empleado no tiene esta autorización en la sucursal 01.", sinPermiso);
             List<string> malaClave = Ui.Respondiendo(() => Ui.Llamar(picking, "cmdGuardarProForma_Click", null, EventArgs.Empty), Firmando("P0001", "clave2"));
             Assert.Contains("¡Contraseña incorrecta!", malaClave);
-            Assert.Equal(0, Consulta("select * from public.transferencias_p where numerorequisicion = 4505").Rows.Count);
+            Assert.Equal(0, Ui.Sql("select * from public.transferencias_p where numerorequisicion = 4505").Rows.Count);
             Assert.False(picking.IsDisposed);
 
             List<string> firmado = Ui.Respondiendo(() => Ui.Llamar(picking, "cmdGuardarProForma_Click", null, EventArgs.Empty), Firmando("P0002", "clave2"));
             Assert.Contains("Se ha creado la Transferencia Proforma No. RSPR-77-1.", firmado);
-            Assert.Equal("P0002", Consulta("select usuario from public.transferencias_p where numerotransferencia = 'RSPR-77-1'").Rows[0][0]);
+            Assert.Equal("P0002", Ui.Sql("select usuario from public.transferencias_p where numerotransferencia = 'RSPR-77-1'").Rows[0][0]);
             menu.Close();
         }
 
@@ -210,8 +203,8 @@ namespace SistemaMC9090.Tests
             Assert.True(Ui.Campo<MenuItem>(picking, "mnuGuardar").Enabled);
             List<string> textos = Ui.Aceptando(() => Ui.Llamar(picking, "mnuGuardar_Click", null, EventArgs.Empty));
             Assert.Contains("Estado de Requisición Guardado Satisfactoriamente.", textos);
-            Assert.Equal(0, Consulta("select cantidad_leida from public.requisicionesdetalle where requisiciondetalleid = 4521").Rows[0][0]);
-            Assert.Equal(4521, Consulta("select requisiciondetalleid_actual from public.requisiciones where numerorequisicion = 4502").Rows[0][0]);
+            Assert.Equal(0, Ui.Sql("select cantidad_leida from public.requisicionesdetalle where requisiciondetalleid = 4521").Rows[0][0]);
+            Assert.Equal(4521, Ui.Sql("select requisiciondetalleid_actual from public.requisiciones where numerorequisicion = 4502").Rows[0][0]);
             Assert.True(picking.IsDisposed);
             menu.Close();
         }
@@ -248,14 +241,14 @@ namespace SistemaMC9090.Tests
             }
             Assert.Contains("Se ha enviado satisfactoriamente la Orden de Impresion.", textos);
             Assert.Equal(new[] { "runreport\trptTransferenciaProForma\t01-T4503\t01" }, ordenes);
-            Assert.Equal(1, Consulta("select estado_rechequeo from public.transferencias_p where numerotransferencia = '01-T4503'").Rows[0][0]);
-            Assert.Equal(new[] { "P-0001:4", "P-0004:2" }, Consulta("select codigoproducto || ':' || cantidad from public.transferenciasdetalle_p where numerotransferencia = '01-T4503' order by 1")
+            Assert.Equal(1, Ui.Sql("select estado_rechequeo from public.transferencias_p where numerotransferencia = '01-T4503'").Rows[0][0]);
+            Assert.Equal(new[] { "P-0001:4", "P-0004:2" }, Ui.Sql("select codigoproducto || ':' || cantidad from public.transferenciasdetalle_p where numerotransferencia = '01-T4503' order by 1")
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(new[] { "P0002 P-0001:4", "P0002 P-0004:2" }, Consulta(@"select r.codigopublico_autoriza || ' ' || d.codigoproducto || ':' || d.cantidad
+            Assert.Equal(new[] { "P0002 P-0001:4", "P0002 P-0004:2" }, Ui.Sql(@"select r.codigopublico_autoriza || ' ' || d.codigoproducto || ':' || d.cantidad
                 from pocketpc.rechequeo r join pocketpc.rechequeodetalle d on d.rechequeoid = r.rechequeoid where r.numerotransferencia = '01-T4503' order by 1")
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(0L, Consulta("select sum(cantidad_leida) from public.requisicionesdetalle where numerorequisicion = 4503").Rows[0][0]);
-            Assert.Equal(new[] { "FIN_RECHEQUEO", "INICIO_RECHEQUEO" }, Consulta("select evento from pocketpc.eventos_requisiciones where numerorequisicion = 4503 order by 1")
+            Assert.Equal(0L, Ui.Sql("select sum(cantidad_leida) from public.requisicionesdetalle where numerorequisicion = 4503").Rows[0][0]);
+            Assert.Equal(new[] { "FIN_RECHEQUEO", "INICIO_RECHEQUEO" }, Ui.Sql("select evento from pocketpc.eventos_requisiciones where numerorequisicion = 4503 order by 1")
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.True(recheck.IsDisposed);
             menu.Close();
@@ -269,7 +262,7 @@ namespace SistemaMC9090.Tests
             List<string> textos = Ui.Respondiendo(() => Ui.Llamar(menu, "cmdChequearListadoProForma_Click", menu, EventArgs.Empty), Firmando("", ""));
             Assert.Equal("El rechequeo ya fue realizado anteriormente.", textos.Last());
             Assert.Equal(abiertas, Application.OpenForms.OfType<frmRechequeoTransferenciaProforma>().Count());
-            Assert.Equal(0, Consulta("select * from pocketpc.rechequeo where numerotransferencia = '01-T4504'").Rows.Count);
+            Assert.Equal(0, Ui.Sql("select * from pocketpc.rechequeo where numerotransferencia = '01-T4504'").Rows.Count);
             menu.Close();
         }
 

@@ -18,8 +18,7 @@ namespace SistemaMC9090.Tests
     {
         static int Entero(string sql, params object[] valores)
         {
-            string[] nombres = valores.Select((v, i) => "p" + i).ToArray();
-            return Convert.ToInt32(new WebServices().getSelectReturnDataTable(sql, nombres, valores).Rows[0][0]);
+            return Convert.ToInt32(Ui.Sql(sql, valores).Rows[0][0]);
         }
 
         static void Enter(object control, TextBox caja, string texto, string manejador)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SistemaMC9090.Biblioteca_de_Clases;
 using SistemaMC9090.Bodega.Captura_de_Datos;
 using SistemaMC9090.Bodega.ModuloTransferencias.Componentes;
 using SistemaMC9090.Bodega.ModuloTransferencias.Formas;
@@ -19,15 +18,9 @@ namespace SistemaMC9090.Tests
     /// </summary>
     public class TransferenciaTests
     {
-        static DataTable Sql(string sql, params object[] valores)
-        {
-            return new WebServices().getSelectReturnDataTable(sql,
-                valores.Select((v, i) => "p" + i).ToArray(), valores);
-        }
-
         static string[] Filas(string sql, params object[] valores)
         {
-            return Sql(sql, valores).Rows.Cast<DataRow>()
+            return Ui.Sql(sql, valores).Rows.Cast<DataRow>()
                 .Select(r => string.Join("|", r.ItemArray.Select(c => Convert.ToString(c)))).ToArray();
         }
 
@@ -92,7 +85,7 @@ namespace SistemaMC9090.Tests
 
         static int UltimoCorrelativo()
         {
-            return Convert.ToInt32(Sql("select ultimo_correlativo from cambiosfiscales.talonarios where sucursal = '01'").Rows[0][0]);
+            return Convert.ToInt32(Ui.Sql("select ultimo_correlativo from cambiosfiscales.talonarios where sucursal = '01'").Rows[0][0]);
         }
 
         [Fact]
@@ -190,8 +183,8 @@ namespace SistemaMC9090.Tests
         public void UnaTransferenciaQueElServidorRechaza_NoSeDaPorHecha_NiSeImprime()
         {
             // A pro forma numbered as a transfer already made (T01-1104-1).
-            Sql("insert into public.transferencias_p (numerotransferencia, sucursal, origen, destino, numerorequisicion, estado_rechequeo) values ('T01-1104-1', '01', '01', '02', 1104, 1)");
-            Sql("insert into public.transferenciasdetalle_p values ('T01-1104-1', '01', 'P-0006', 2)");
+            Ui.Sql("insert into public.transferencias_p (numerotransferencia, sucursal, origen, destino, numerorequisicion, estado_rechequeo) values ('T01-1104-1', '01', '01', '02', 1104, 1)");
+            Ui.Sql("insert into public.transferenciasdetalle_p values ('T01-1104-1', '01', 'P-0006', 2)");
             using (var impresora = new ServicioImpresion())
             {
                 var proforma = new Biblioteca_de_Clases.Bodega.TransferenciaProForma();
@@ -342,7 +335,7 @@ namespace SistemaMC9090.Tests
 
             Assert.Equal(new[] { "No se puede recibir esta transferencia en esta sucursal ya que su destino es la sucursal: 02" }, textos);
             Assert.False(Ui.Campo<TextBox>(recibo, "txtnumerotransferencia").ReadOnly);
-            Assert.ThrowsAny<Exception>(() => Sql("select pocketpc.sp_insert_recibo_mercaderias('T01-1104-1', '01', 'P0001')"));
+            Assert.ThrowsAny<Exception>(() => Ui.Sql("select pocketpc.sp_insert_recibo_mercaderias('T01-1104-1', '01', 'P0001')"));
             Assert.Empty(Filas("select reciboid from pocketpc.recibo_mercaderias where numero_transferencia = 'T01-1104-1' and sucursal = '01'"));
         }
     }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SistemaMC9090.Biblioteca_de_Clases;
 using Xunit;
 
 // WinForms and the one database don't take tests in parallel.
@@ -36,6 +38,12 @@ namespace SistemaMC9090.Tests
                 if (f != null) return (T)f.GetValue(objetivo);
             }
             throw new MissingFieldException(objetivo.GetType().Name, campo);
+        }
+
+        /// <summary>Runs SQL on the test database; valores[i] is written @p{i} in the text.</summary>
+        public static DataTable Sql(string sql, params object[] valores)
+        {
+            return new WebServices().getSelectReturnDataTable(sql, valores.Select((v, i) => "p" + i).ToArray(), valores);
         }
 
         /// <summary>The text of a message box, or the title of any other form.</summary>
