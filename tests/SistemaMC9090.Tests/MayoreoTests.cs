@@ -27,8 +27,7 @@ namespace SistemaMC9090.Tests
         internal static DialogResult SiYCancelar(Form f)
         {
             FieldInfo botones = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
-            if (botones == null) return DialogResult.Cancel;
-            return botones.GetValue(f).ToString().StartsWith("YesNo") ? DialogResult.Yes : DialogResult.OK;
+            return botones == null ? DialogResult.Cancel : Ui.Aceptar(f);
         }
 
         /// <summary>Answers frmCambiarUbicacion with a new shelf, as if it had stored it.</summary>

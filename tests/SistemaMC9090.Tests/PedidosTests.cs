@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SistemaMC9090.Biblioteca_de_Clases;
@@ -32,13 +31,6 @@ namespace SistemaMC9090.Tests
             return new[] { (int)r[0], (int)r[1], (int)r[2] };
         }
 
-        /// <summary>Answers a message box with Yes or OK.</summary>
-        static DialogResult Acepta(Form f)
-        {
-            FieldInfo botones = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return botones != null && botones.GetValue(f).ToString().StartsWith("YesNo") ? DialogResult.Yes : DialogResult.OK;
-        }
-
         /// <summary>
         /// Runs the action and answers each form that opens meanwhile with the answer, or, where the
         /// answer gives none, a message box with Yes or OK. A form that opens a dialog of its own is
@@ -47,7 +39,7 @@ namespace SistemaMC9090.Tests
         static void Responder(Action accion, Func<Form, DialogResult?> respuesta)
         {
             var abiertas = Application.OpenForms.Cast<Form>().ToList();
-            Ui.Respondiendo(accion, f => abiertas.Contains(f) ? DialogResult.None : respuesta(f) ?? Acepta(f));
+            Ui.Respondiendo(accion, f => abiertas.Contains(f) ? DialogResult.None : respuesta(f) ?? Ui.Aceptar(f));
         }
 
         static void Llamar(Form f, string manejador)
@@ -84,7 +76,7 @@ namespace SistemaMC9090.Tests
 
             Ui.Respondiendo(() => Ui.Llamar(menu, "button1_Click", null, EventArgs.Empty), f =>
             {
-                if (!(f is frmMantenimientoPedidosLocales_PedidosPrestamos)) return Acepta(f);
+                if (!(f is frmMantenimientoPedidosLocales_PedidosPrestamos)) return Ui.Aceptar(f);
                 lineas = Ui.Campo<dsRequisiciones>(f, "dsRequisiciones1").RequisicionDetalle.Count;
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000017");
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000017");
@@ -105,7 +97,7 @@ namespace SistemaMC9090.Tests
             string carnet = null;
             Ui.Respondiendo(() => Ui.Llamar(menu, "cmdEntregaProducto_Click", null, EventArgs.Empty), f =>
             {
-                if (!(f is frmEntregaProductosRecolectados)) return Acepta(f);
+                if (!(f is frmEntregaProductosRecolectados)) return Ui.Aceptar(f);
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "P-0001");
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000017");
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000048");
@@ -125,7 +117,7 @@ namespace SistemaMC9090.Tests
             carnetDevuelve.Text = "C1201";
             Ui.Respondiendo(() => Ui.Llamar(recibir, "txtCodigoEmpleado_KeyDown", carnetDevuelve, new KeyEventArgs(Keys.Enter)), f =>
             {
-                if (!(f is frmDevolucionPedidosLocales)) return Acepta(f);
+                if (!(f is frmDevolucionPedidosLocales)) return Ui.Aceptar(f);
                 lineas = Ui.Campo<dsRequisiciones>(f, "dsRequisiciones1").devolucion_prestamo.Count;
                 Escanear(f, "txtCodigoBarraProducto", "txtCodigoBarraProducto_KeyPress", "7501000000017");
                 Escanear(f, "txtCodigoBarraProducto", "txtCodigoBarraProducto_KeyPress", "7501000000017");
@@ -177,18 +169,18 @@ namespace SistemaMC9090.Tests
             var textos = new System.Collections.Generic.List<string>();
             Ui.Respondiendo(() => Ui.Llamar(Menu(1205, "1203", "Jorge Flores"), "cmdEntregaProducto_Click", null, EventArgs.Empty), f =>
             {
-                if (!(f is frmEntregaProductosRecolectados)) return Acepta(f);
+                if (!(f is frmEntregaProductosRecolectados)) return Ui.Aceptar(f);
                 textos.AddRange(Ui.Respondiendo(() =>
                 {
                     Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000017");
                     Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000017");
                     Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000017");
-                }, Acepta));
+                }, Ui.Aceptar));
                 TextBox caja = Ui.Campo<TextBox>(f, "txtCodigoBarraProducto");
                 caja.Text = "P-0006";
                 for (DateTime fin = DateTime.Now.AddSeconds(1.5); DateTime.Now < fin; Thread.Sleep(20))
                     Application.DoEvents();
-                textos.AddRange(Ui.Respondiendo(() => Ui.Llamar(f, "KeyPress_Generico", caja, new KeyPressEventArgs('\r')), Acepta));
+                textos.AddRange(Ui.Respondiendo(() => Ui.Llamar(f, "KeyPress_Generico", caja, new KeyPressEventArgs('\r')), Ui.Aceptar));
                 Ui.Llamar(f, "cmdSalir_Click", null, EventArgs.Empty);
                 return f.DialogResult;
             });
@@ -204,7 +196,7 @@ namespace SistemaMC9090.Tests
         {
             Ui.Respondiendo(() => Ui.Llamar(Menu(1210, "1203", "Jorge Flores"), "cmdEntregaProducto_Click", null, EventArgs.Empty), f =>
             {
-                if (!(f is frmEntregaProductosRecolectados)) return Acepta(f);
+                if (!(f is frmEntregaProductosRecolectados)) return Ui.Aceptar(f);
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "P-0001");
                 Ui.Campo<DataGrid>(f, "grdDetalle").CurrentRowIndex = 1;
                 MenuItem razon = Ui.Campo<MenuItem>(f, "menuItem1").MenuItems.Cast<MenuItem>().Single(m => m.Text == "EMPLEADO NO LO REQUIERE");
@@ -303,7 +295,7 @@ namespace SistemaMC9090.Tests
                 Ui.Llamar(devolucion, "cmdGuardarPedido_Click", null, EventArgs.Empty);
             }, f =>
             {
-                if (!(f is frmIngresarCantidadProducto)) return Acepta(f);
+                if (!(f is frmIngresarCantidadProducto)) return Ui.Aceptar(f);
                 ((frmIngresarCantidadProducto)f).txtCantidad.Text = "3";
                 return DialogResult.OK;
             });
@@ -326,7 +318,7 @@ namespace SistemaMC9090.Tests
                 Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000031");
                 Ui.Campo<DataGrid>(f, "grdDetalle").CurrentRowIndex = 0;
                 Ui.Llamar(f, "ClickItemMenuDinamico", Ui.Campo<MenuItem>(f, "menuItem6").MenuItems.Cast<MenuItem>().Single(m => m.Text == "VIENE EN TRANSFERENCIA"), EventArgs.Empty);
-                textos.AddRange(Ui.Respondiendo(() => Ui.Llamar(f, "cmdFinalizarRecoleccion_Click", null, EventArgs.Empty), Acepta));
+                textos.AddRange(Ui.Respondiendo(() => Ui.Llamar(f, "cmdFinalizarRecoleccion_Click", null, EventArgs.Empty), Ui.Aceptar));
                 Ui.Llamar(f, "cmdRecParcial_Click", null, EventArgs.Empty);
                 Llamar(f, "cmdGuardarProForma_Click");
                 return f.DialogResult;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SistemaMC9090.Bodega.Captura_de_Datos;
 using SistemaMC9090.Bodega.Transferencias.Formas;
@@ -47,8 +46,7 @@ namespace SistemaMC9090.Tests
                     Ui.Llamar(f, "Seleccionar");
                     return f.DialogResult;
                 }
-                object botones = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
-                return botones != null && botones.ToString().StartsWith("YesNo") ? DialogResult.Yes : DialogResult.OK;
+                return Ui.Aceptar(f);
             };
         }
 

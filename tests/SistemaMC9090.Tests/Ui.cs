@@ -81,12 +81,15 @@ namespace SistemaMC9090.Tests
         /// <summary>The same, answering every form with OK (a Yes/No box with Yes).</summary>
         public static List<string> Aceptando(Action accion)
         {
-            return Respondiendo(accion, f =>
-            {
-                FieldInfo botones = f.GetType().GetField("msgbox_buttons", Todos);
-                bool siNo = botones != null && botones.GetValue(f).ToString().StartsWith("YesNo");
-                return siNo ? DialogResult.Yes : DialogResult.OK;
-            });
+            return Respondiendo(accion, Aceptar);
+        }
+
+        /// <summary>The answer that accepts a form: Yes for a Yes/No box, OK for any other.</summary>
+        public static DialogResult Aceptar(Form f)
+        {
+            FieldInfo botones = f.GetType().GetField("msgbox_buttons", Todos);
+            bool siNo = botones != null && botones.GetValue(f).ToString().StartsWith("YesNo");
+            return siNo ? DialogResult.Yes : DialogResult.OK;
         }
     }
 }
