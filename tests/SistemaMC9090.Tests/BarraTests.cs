@@ -23,16 +23,6 @@ namespace SistemaMC9090.Tests
     /// </summary>
     public class BarraTests
     {
-        static readonly string Raiz = BuscarRaiz();
-
-        static string BuscarRaiz()
-        {
-            string raiz = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(raiz, "stubs", "requisiciones")))
-                raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
-            return raiz;
-        }
-
         /// <summary>
         /// frmPrincipal with its bar set up as its Load does after the login. Load itself asks for
         /// the login and the device's LAN, so the bar is shown on a plain form instead; frmPrincipal
@@ -381,7 +371,7 @@ namespace SistemaMC9090.Tests
         /// <summary>The stand-in sends the notice and returns the device's acknowledgement.</summary>
         static string Avisar(int puerto, string aviso)
         {
-            string script = Path.Combine(Raiz, "stubs", "requisiciones", "requisiciones.py");
+            string script = Path.Combine(Ui.Raiz, "stubs", "requisiciones", "requisiciones.py");
             using (var servidor = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + puerto + " " + aviso)
             {
                 UseShellExecute = false,
@@ -414,7 +404,7 @@ namespace SistemaMC9090.Tests
         /// </summary>
         static void Escuchando(Action<cBarraRequisiciones, int, List<string>> prueba)
         {
-            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Raiz, "stubs", "sonido", "asound.conf"));
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Ui.Raiz, "stubs", "sonido", "asound.conf"));
             int puerto = PuertoLibre();
             Ui.Sql("update pocketpc.servidor set puertorequisiciones = @p0 where sucursal = '01'", puerto);
             try

@@ -19,14 +19,11 @@ namespace SistemaMC9090.Tests
 
         public ServicioImpresion()
         {
-            string raiz = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(raiz, "stubs", "printserver", "printserver.py")))
-                raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
             var libre = new TcpListener(IPAddress.Loopback, 0);
             libre.Start();
             int puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
             libre.Stop();
-            servicio = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(raiz, "stubs", "printserver", "printserver.py") + "\" " + puerto + " \"" + log + "\"")
+            servicio = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Ui.Raiz, "stubs", "printserver", "printserver.py") + "\" " + puerto + " \"" + log + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -38,6 +39,18 @@ namespace SistemaMC9090.Tests
                 if (f != null) return (T)f.GetValue(objetivo);
             }
             throw new MissingFieldException(objetivo.GetType().Name, campo);
+        }
+
+        /// <summary>The project's root folder (the one that holds stubs/), above the test build's folder.</summary>
+        public static string Raiz
+        {
+            get
+            {
+                string raiz = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(raiz, "stubs")))
+                    raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
+                return raiz;
+            }
         }
 
         /// <summary>Runs SQL on the test database; valores[i] is written @p{i} in the text.</summary>
