@@ -19,8 +19,7 @@ namespace SistemaMC9090.Tests
 
         static void Empacar(Form f, string codigo)
         {
-            Ui.Campo<TextBox>(f, "txtCodigoBarra").Text = codigo;
-            Ui.Llamar(f, "txtCodigoBarra_KeyDown", null, new KeyEventArgs(Keys.Enter));
+            Ui.Enter(f, Ui.Campo<TextBox>(f, "txtCodigoBarra"), codigo, "txtCodigoBarra_KeyDown");
         }
 
         /// <summary>Types a code in the box and presses Enter; returns the messages shown.</summary>

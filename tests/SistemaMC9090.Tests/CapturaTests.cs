@@ -20,8 +20,6 @@ namespace SistemaMC9090.Tests
                         where i.codigoproducto = s.codigoproducto and i.sucursal = s.sucursal");
         }
 
-        static readonly KeyPressEventArgs Enter = new KeyPressEventArgs('\r');
-
         static UsersLogin Empleado()
         {
             return new UsersLogin { CodigoEmpleado = "0001" };
@@ -29,9 +27,7 @@ namespace SistemaMC9090.Tests
 
         static void Escribir(Form f, string caja, string texto, string manejador = "KeyPress_Generico")
         {
-            TextBox t = Ui.Campo<TextBox>(f, caja);
-            t.Text = texto;
-            Ui.Llamar(f, manejador, t, Enter);
+            Ui.Enter(f, Ui.Campo<TextBox>(f, caja), texto, manejador);
         }
 
         /// <summary>Answers frmAsociarNuevoCodigoBarra with a product and units, other boxes with Yes/OK.</summary>
@@ -198,8 +194,7 @@ namespace SistemaMC9090.Tests
             Ui.Respondiendo(() => leido = lector.Leer("7501000000048"), f =>
             {
                 TextBox cantidad = ((Bodega.Utilitarios.Almacenes.frmIngresarCantidadProducto)f).txtCantidad;
-                cantidad.Text = "12";
-                Ui.Llamar(f, "txtCantidad_KeyPress", cantidad, Enter);
+                Ui.Enter(f, cantidad, "12", "txtCantidad_KeyPress");
                 return f.DialogResult;
             });
             Assert.True(leido);

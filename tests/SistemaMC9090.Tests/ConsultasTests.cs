@@ -11,16 +11,9 @@ namespace SistemaMC9090.Tests
     /// <summary>Product queries, labels and the display quantity (issue E).</summary>
     public class ConsultasTests
     {
-        static readonly KeyPressEventArgs Enter = new KeyPressEventArgs('\r');
-
         static void Escribir(Form f, string caja, string texto, string manejador)
         {
-            TextBox t = Ui.Campo<TextBox>(f, caja);
-            t.Text = texto;
-            if (manejador.EndsWith("KeyDown"))
-                Ui.Llamar(f, manejador, t, new KeyEventArgs(Keys.Enter));
-            else
-                Ui.Llamar(f, manejador, t, Enter);
+            Ui.Enter(f, Ui.Campo<TextBox>(f, caja), texto, manejador);
         }
 
         static string Texto(Form f, string etiqueta)

@@ -35,15 +35,7 @@ namespace SistemaMC9090.Tests
         static List<string> Escanear(Form f, string caja, string texto, string manejador = "KeyPress_Generico",
             Func<Form, DialogResult> responder = null)
         {
-            var txt = Ui.Campo<TextBox>(f, caja);
-            txt.Text = texto;
-            Action enter = () =>
-            {
-                if (manejador.EndsWith("KeyDown"))
-                    Ui.Llamar(f, manejador, txt, new KeyEventArgs(Keys.Enter));
-                else
-                    Ui.Llamar(f, manejador, txt, new KeyPressEventArgs('\r'));
-            };
+            Action enter = () => Ui.Enter(f, Ui.Campo<TextBox>(f, caja), texto, manejador);
             return responder == null ? Ui.Aceptando(enter) : Ui.Respondiendo(enter, responder);
         }
 

@@ -39,14 +39,12 @@ namespace SistemaMC9090.Tests
 
         static void Escanear(Form f, string codigo)
         {
-            Ui.Campo<TextBox>(f, "txtCodigoBarraProducto").Text = codigo;
-            Ui.Llamar(f, "KeyPress_Generico", Ui.Campo<TextBox>(f, "txtCodigoBarraProducto"), new KeyPressEventArgs('\r'));
+            Ui.Enter(f, Ui.Campo<TextBox>(f, "txtCodigoBarraProducto"), codigo, "KeyPress_Generico");
         }
 
         static void Empacar(Form f, string codigo)
         {
-            Ui.Campo<TextBox>(f, "txtCodigoBarra").Text = codigo;
-            Ui.Llamar(f, "txtCodigoBarra_KeyDown", null, new KeyEventArgs(Keys.Enter));
+            Ui.Enter(f, Ui.Campo<TextBox>(f, "txtCodigoBarra"), codigo, "txtCodigoBarra_KeyDown");
         }
 
         static string[] Cajas(ListView lista)

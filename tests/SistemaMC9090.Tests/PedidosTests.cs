@@ -50,16 +50,13 @@ namespace SistemaMC9090.Tests
         /// <summary>Types the code into the box and presses Enter, as the scanner does.</summary>
         static void Escanear(Form f, string caja, string manejador, string codigo)
         {
-            TextBox t = Ui.Campo<TextBox>(f, caja);
-            t.Text = codigo;
-            Ui.Llamar(f, manejador, t, new KeyPressEventArgs('\r'));
+            Ui.Enter(f, Ui.Campo<TextBox>(f, caja), codigo, manejador);
         }
 
         static DialogResult LeerCarnet(Form f, string carnet)
         {
             TextBox caja = ((frmLecturaCodigoBarraRecibeProductoPrestamo)f).txtCodigoBarras;
-            caja.Text = carnet;
-            Ui.Llamar(f, "txtCodigoBarras_KeyDown", caja, new KeyEventArgs(Keys.Enter));
+            Ui.Enter(f, caja, carnet, "txtCodigoBarras_KeyDown");
             return f.DialogResult;
         }
 

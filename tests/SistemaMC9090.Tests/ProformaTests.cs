@@ -53,11 +53,7 @@ namespace SistemaMC9090.Tests
         static List<string> Leer(Form forma, string codigo)
         {
             TextBox caja = Ui.Campo<TextBox>(forma, "txtCodigoBarraProducto");
-            return Ui.Aceptando(() =>
-            {
-                caja.Text = codigo;
-                Ui.Llamar(forma, "KeyPress_Generico", caja, new KeyPressEventArgs('\r'));
-            });
+            return Ui.Aceptando(() => Ui.Enter(forma, caja, codigo, "KeyPress_Generico"));
         }
 
         static T Abierta<T>() where T : Form

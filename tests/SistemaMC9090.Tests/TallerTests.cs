@@ -21,13 +21,6 @@ namespace SistemaMC9090.Tests
             return Convert.ToInt32(Ui.Sql(sql, valores).Rows[0][0]);
         }
 
-        static void Enter(object control, TextBox caja, string texto, string manejador)
-        {
-            caja.Text = texto;
-            if (manejador.EndsWith("KeyDown")) Ui.Llamar(control, manejador, caja, new KeyEventArgs(Keys.Enter));
-            else Ui.Llamar(control, manejador, caja, new KeyPressEventArgs('\r'));
-        }
-
         [Fact]
         public void StartReadsACartOrATechniciansBadge()
         {
@@ -36,15 +29,15 @@ namespace SistemaMC9090.Tests
             Func<Form, DialogResult> cerrar = f => f.Modal && f.GetType().Name.StartsWith("frm") ? DialogResult.Cancel : DialogResult.OK;
 
             Assert.Equal(new[] { "Detalle Conos " },
-                Ui.Respondiendo(() => Enter(inicio, inicio.txtCarretillaCarnet, "1", "txtCarretillaCarnet_KeyDown"), cerrar));
+                Ui.Respondiendo(() => Ui.Enter(inicio, inicio.txtCarretillaCarnet, "1", "txtCarretillaCarnet_KeyDown"), cerrar));
             // 0005 is the technician's code, not cart 5; his public code P0005 is read as well.
             Assert.Equal("Conos Tecnico",
-                Ui.Respondiendo(() => Enter(inicio, inicio.txtCarretillaCarnet, "0005", "txtCarretillaCarnet_KeyDown"), cerrar).Last());
+                Ui.Respondiendo(() => Ui.Enter(inicio, inicio.txtCarretillaCarnet, "0005", "txtCarretillaCarnet_KeyDown"), cerrar).Last());
             Assert.Equal("Conos Tecnico",
-                Ui.Respondiendo(() => Enter(inicio, inicio.txtCarretillaCarnet, "P0005", "txtCarretillaCarnet_KeyDown"), cerrar).Last());
+                Ui.Respondiendo(() => Ui.Enter(inicio, inicio.txtCarretillaCarnet, "P0005", "txtCarretillaCarnet_KeyDown"), cerrar).Last());
             // Cart 3 is of branch 02.
             Assert.Equal(new[] { "El código 3 no es de una carretilla ni de un técnico." },
-                Ui.Aceptando(() => Enter(inicio, inicio.txtCarretillaCarnet, "3", "txtCarretillaCarnet_KeyDown")));
+                Ui.Aceptando(() => Ui.Enter(inicio, inicio.txtCarretillaCarnet, "3", "txtCarretillaCarnet_KeyDown")));
         }
 
         [Fact]
@@ -52,15 +45,15 @@ namespace SistemaMC9090.Tests
         {
             var forma = new frmDetalleConos(1, "01", "0001");
             var detalle = Ui.Campo<ctl_detalle_conos>(forma, "ctl_detalle_conos1");
-            Assert.Empty(Ui.Aceptando(() => Enter(detalle, detalle.txtCodigoEmpleado, "0005", "txtCodigoEmpleado_KeyDown")));
+            Assert.Empty(Ui.Aceptando(() => Ui.Enter(detalle, detalle.txtCodigoEmpleado, "0005", "txtCodigoEmpleado_KeyDown")));
             var productos = Ui.Campo<ctl_productos_cono>(detalle, "ctl_productos_cono1");
             Assert.Equal("CONO 01, CONO 02", Ui.Campo<Label>(productos, "lblCono").Text);
             Assert.Equal("Luis Martinez", Ui.Campo<Label>(productos, "lblTecnico").Text);
 
-            Assert.Empty(Ui.Aceptando(() => Enter(productos, productos.txtCodigoProducto, "7501000000017", "txtCodigoProducto_KeyPress")));
-            Assert.Empty(Ui.Aceptando(() => Enter(productos, productos.txtCodigoProducto, "P-0005", "txtCodigoProducto_KeyPress")));
+            Assert.Empty(Ui.Aceptando(() => Ui.Enter(productos, productos.txtCodigoProducto, "7501000000017", "txtCodigoProducto_KeyPress")));
+            Assert.Empty(Ui.Aceptando(() => Ui.Enter(productos, productos.txtCodigoProducto, "P-0005", "txtCodigoProducto_KeyPress")));
             Assert.Equal(new[] { "No se puede entregar más de lo solicitado" },
-                Ui.Aceptando(() => Enter(productos, productos.txtCodigoProducto, "P-0005", "txtCodigoProducto_KeyPress")));
+                Ui.Aceptando(() => Ui.Enter(productos, productos.txtCodigoProducto, "P-0005", "txtCodigoProducto_KeyPress")));
 
             Assert.Equal(1, Entero("SELECT entregado FROM taller.ordenes_trabajo_detalle WHERE ordenid = 101 AND codigoproducto = 'P-0001'"));
             Assert.Equal(1, Entero("SELECT entregado FROM taller.ordenes_trabajo_detalle WHERE ordenid = 102"));
@@ -82,14 +75,14 @@ namespace SistemaMC9090.Tests
         {
             var detalle = Ui.Campo<ctl_detalle_conos>(new frmDetalleConos(1, "01", "0001"), "ctl_detalle_conos1");
             Assert.Equal(new[] { "El código 9999 no es de un técnico." },
-                Ui.Aceptando(() => Enter(detalle, detalle.txtCodigoEmpleado, "9999", "txtCodigoEmpleado_KeyDown")));
+                Ui.Aceptando(() => Ui.Enter(detalle, detalle.txtCodigoEmpleado, "9999", "txtCodigoEmpleado_KeyDown")));
             Assert.Equal(new[] { "La carretilla #1 no lleva conos del técnico 0001." },
-                Ui.Aceptando(() => Enter(detalle, detalle.txtCodigoEmpleado, "0001", "txtCodigoEmpleado_KeyDown")));
+                Ui.Aceptando(() => Ui.Enter(detalle, detalle.txtCodigoEmpleado, "0001", "txtCodigoEmpleado_KeyDown")));
 
-            Ui.Aceptando(() => Enter(detalle, detalle.txtCodigoEmpleado, "P0005", "txtCodigoEmpleado_KeyDown"));
+            Ui.Aceptando(() => Ui.Enter(detalle, detalle.txtCodigoEmpleado, "P0005", "txtCodigoEmpleado_KeyDown"));
             var productos = Ui.Campo<ctl_productos_cono>(detalle, "ctl_productos_cono1");
             Assert.Equal(new[] { "¡Este producto no se debe entregar, no existe en el pedido!" },
-                Ui.Aceptando(() => Enter(productos, productos.txtCodigoProducto, "7501000000062", "txtCodigoProducto_KeyPress")));
+                Ui.Aceptando(() => Ui.Enter(productos, productos.txtCodigoProducto, "7501000000062", "txtCodigoProducto_KeyPress")));
             Assert.Equal(0, Entero("SELECT count(*) FROM taller.ordenes_trabajo_detalle WHERE codigoproducto = 'P-0006' AND ordenid <> 201"));
         }
 
@@ -107,7 +100,7 @@ namespace SistemaMC9090.Tests
             var textos = Ui.Respondiendo(() => Ui.Llamar(conos, "grdConos_DoubleClick", grid, EventArgs.Empty), f =>
             {
                 var devolver = Ui.Campo<ctl_producto_devolver>(f, "ctl_producto_devolver1");
-                Enter(devolver, devolver.txtCodigoProducto, "7501000000024", "txtCodigoProducto_KeyPress");
+                Ui.Enter(devolver, devolver.txtCodigoProducto, "7501000000024", "txtCodigoProducto_KeyPress");
                 Assert.Equal(1m, Ui.Campo<DataSet>(devolver, "dsProductosCono1").Tables["dtProductosDevolver"].Select("codigo = 'P-0002'")[0]["devuelto"]);
                 return DialogResult.Cancel;
             });
@@ -123,7 +116,7 @@ namespace SistemaMC9090.Tests
         {
             var devolver = Ui.Campo<ctl_producto_devolver>(new frmDevolverProductos("0005", "01", "0001", 201), "ctl_producto_devolver1");
             Assert.Equal(new[] { "¡La cantidad que se esta devolviendo es mayor que la cantidad entregada!" },
-                Ui.Aceptando(() => Enter(devolver, devolver.txtCodigoProducto, "P-0006", "txtCodigoProducto_KeyPress")));
+                Ui.Aceptando(() => Ui.Enter(devolver, devolver.txtCodigoProducto, "P-0006", "txtCodigoProducto_KeyPress")));
 
             int detalle = Entero("SELECT ordentrabajodetalleid FROM taller.ordenes_trabajo_detalle WHERE ordenid = 201 AND codigoproducto = 'P-0006'");
             Assert.False((bool)new WebServices().getSelectReturnDataTable("SELECT taller.ft_actualizar_cantidad_devuelta_tecnico(@p0, @p1, @p2)",

@@ -38,9 +38,7 @@ namespace SistemaMC9090.Tests
 
         static void Enter(Form f, string caja, string manejador, string texto)
         {
-            TextBox t = Ui.Campo<TextBox>(f, caja);
-            t.Text = texto;
-            Ui.Llamar(f, manejador, t, new KeyPressEventArgs('\r'));
+            Ui.Enter(f, Ui.Campo<TextBox>(f, caja), texto, manejador);
         }
 
         /// <summary>

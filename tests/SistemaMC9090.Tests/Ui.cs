@@ -30,6 +30,19 @@ namespace SistemaMC9090.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>
+        /// Types the text in the box and presses Enter through the handler of objetivo that the box
+        /// is wired to: a KeyDown handler gets the Enter key, a KeyPress handler the '\r' character.
+        /// </summary>
+        public static void Enter(object objetivo, TextBox caja, string texto, string manejador)
+        {
+            caja.Text = texto;
+            if (manejador.EndsWith("KeyDown"))
+                Llamar(objetivo, manejador, caja, new KeyEventArgs(Keys.Enter));
+            else
+                Llamar(objetivo, manejador, caja, new KeyPressEventArgs('\r'));
+        }
+
         /// <summary>Reads a field of the object by name, private ones included (controls are fields).</summary>
         public static T Campo<T>(object objetivo, string campo)
         {
