@@ -11,13 +11,6 @@ namespace SistemaMC9090.Tests
     /// <summary>Issue B: the start, the login, the main screen's Load, its menus and printing.</summary>
     public class InicioTests
     {
-        static DataTable Sql(string sql, params object[] pares)
-        {
-            var nombres = pares.Where((p, i) => i % 2 == 0).Cast<string>().ToArray();
-            var valores = pares.Where((p, i) => i % 2 == 1).ToArray();
-            return new WebServices().getSelectReturnDataTable(sql, nombres, valores);
-        }
-
         /// <summary>Picks the employee in the login's list, types the password and taps Ingresar.</summary>
         static DialogResult Ingresar(frmLogin login, string empleado, string clave)
         {
@@ -54,7 +47,7 @@ namespace SistemaMC9090.Tests
             Assert.Equal(DialogResult.OK, Ingresar(login, "0001", "CLAVE1"));
             Assert.Equal("0001", login.CodigoEmpleadoLogueado);
             Assert.Equal("Juan Carlos Perez Soto", login.Usuario_Logueado.EmpleadoObj.NombreCompleto);
-            DataTable cliente = Sql("select version, sucursal, tipo_equipo from sistemas.clientes where codigoempleado = '0001'");
+            DataTable cliente = Ui.Sql("select version, sucursal, tipo_equipo from sistemas.clientes where codigoempleado = '0001'");
             Assert.Equal("3.8.1.0", cliente.Rows[0]["version"]);
             Assert.Equal(2, cliente.Rows[0]["tipo_equipo"]);
             login.Dispose();
@@ -125,18 +118,18 @@ namespace SistemaMC9090.Tests
         {
             try
             {
-                Sql("update pocketpc.clientes_moviles set mac_address = '02:00:00:00:00:99'");
+                Ui.Sql("update pocketpc.clientes_moviles set mac_address = '02:00:00:00:00:99'");
                 Assert.Contains(CargarSinExito(), m => m.StartsWith("No se pudo recuperar la configuración de este dispositivo")
                                                        && m.Contains("(02:4D:43:90:90:01 , 192.168.77.2)"));
 
-                Sql("update pocketpc.clientes_moviles set mac_address = '02:4D:43:90:90:01'");
-                Sql("update pocketpc.servidor set sucursal = '99' where sucursal = '01'");
+                Ui.Sql("update pocketpc.clientes_moviles set mac_address = '02:4D:43:90:90:01'");
+                Ui.Sql("update pocketpc.servidor set sucursal = '99' where sucursal = '01'");
                 Assert.Contains("No se pudo recuperar la información del Servidor de Barra de Requisicion y de Impresión", CargarSinExito());
             }
             finally
             {
-                Sql("update pocketpc.clientes_moviles set mac_address = '02:4D:43:90:90:01'");
-                Sql("update pocketpc.servidor set sucursal = '01' where sucursal = '99'");
+                Ui.Sql("update pocketpc.clientes_moviles set mac_address = '02:4D:43:90:90:01'");
+                Ui.Sql("update pocketpc.servidor set sucursal = '01' where sucursal = '99'");
             }
         }
 
@@ -182,11 +175,11 @@ namespace SistemaMC9090.Tests
                 Ui.Campo<CheckBox>(configuracion, "chkAlarmaRequisiciones").Checked = true;
                 Assert.Equal(new[] { "Configuración guardada. Se aplicará al reiniciar la aplicación." },
                     Ui.Aceptando(() => Ui.Llamar(configuracion, "mnuGuardar_Click", configuracion, EventArgs.Empty)));
-                Assert.Equal(true, Sql("select hilo_escucha_requisiciones from pocketpc.clientes_moviles").Rows[0][0]);
+                Assert.Equal(true, Ui.Sql("select hilo_escucha_requisiciones from pocketpc.clientes_moviles").Rows[0][0]);
             }
             finally
             {
-                Sql("update pocketpc.clientes_moviles set hilo_escucha_requisiciones = false");
+                Ui.Sql("update pocketpc.clientes_moviles set hilo_escucha_requisiciones = false");
                 configuracion.Dispose();
             }
         }
@@ -231,14 +224,14 @@ namespace SistemaMC9090.Tests
             libre.Stop();
             try
             {
-                Sql("update pocketpc.servidor set puertoimpresion = @p where sucursal = '02'", "p", puerto);
+                Ui.Sql("update pocketpc.servidor set puertoimpresion = @p0 where sucursal = '02'", puerto);
                 var ps = new PrintServer("02");
                 Assert.False(ps.Conectar());
                 Assert.False(string.IsNullOrEmpty(ps.Mensaje));
             }
             finally
             {
-                Sql("update pocketpc.servidor set puertoimpresion = 9100 where sucursal = '02'");
+                Ui.Sql("update pocketpc.servidor set puertoimpresion = 9100 where sucursal = '02'");
             }
         }
     }
