@@ -43,8 +43,8 @@ namespace SistemaMC9090.Tests
 
         /// <summary>
         /// Answers what the transfer opens: picks the pro forma, transfers it, leaves packing
-        /// unfinished, gives the two pending lines of the close their reasons (or cancels it),
-        /// answers Yes and OK. A form that is left open is closed, so a broken job fails.
+        /// unfinished, gives the two pending lines of the close their reasons and continues (or
+        /// cancels), answers Yes and OK. A form that is left open is closed, so a broken job fails.
         /// </summary>
         static DialogResult Usuario(Form f, List<Form> vistos, bool cerrar = true)
         {
@@ -53,7 +53,7 @@ namespace SistemaMC9090.Tests
                 Ui.Llamar(f, "Seleccionar");
             else if (f is frmTransferencias)
                 return Despues(f, () => { Clic(f, "mnuTransferir_Click"); if (f.Visible) f.Close(); });
-            else if (f is frmListaEmpaqueTransferencia || (f is frmCierreRequisicion && !cerrar))
+            else if (f is frmListaEmpaqueTransferencia)
                 return DialogResult.Cancel;
             else if (f is frmCierreRequisicion)
                 return Despues(f, () =>
@@ -63,7 +63,7 @@ namespace SistemaMC9090.Tests
                     Clic(f, "mnuNHIF_Click");
                     grid.CurrentRowIndex = 1;
                     Clic(f, "mnuPSPE_Click");
-                    Clic(f, "menuItem5_Click");
+                    Clic(f, cerrar ? "menuItem5_Click" : "menuItem6_Click");
                     if (f.Visible) f.Close();
                 });
             else if (f is frmFirmaDigitalDocumento)

@@ -239,20 +239,23 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                     }
 
                     frmCierreRequisicion frmCierre = null;
+                    bool vCerrar = false;
                     
                     vBoton = CajasdeMensajes.Pregunta("¿Desea cerrar definitivamente la requisición que originó esta transferencia?");
                     if (vBoton == DialogResult.Yes)
                     {
                         frmCierre = new frmCierreRequisicion(TransferenciaProFormaHecha, this.CodigoEmpleadoLogueado);
                         frmCierre.proSucursal = this.pro_Sucursal;
-                        if (frmCierre.FaltanRegistrosPorTrabajarConLasEstadisticas() && frmCierre.ShowDialog() == DialogResult.OK)
+                        vCerrar = !frmCierre.FaltanRegistrosPorTrabajarConLasEstadisticas();
+                        if (!vCerrar && frmCierre.ShowDialog() == DialogResult.OK)
                         {
+                            vCerrar = true;
                             Requisicion r = new Requisicion();
                             r.insertarEvento(this.Pro_numeroRequisicion, 1, this.CodigoEmpleadoLogueado, 4, 1);
                         }
                     }
 
-                    if (frmCierre != null && !frmCierre.FaltanRegistrosPorTrabajarConLasEstadisticas())
+                    if (vCerrar)
                     {
                         frmCierre.GuardarDetalleEstadisticoDeRequisicion();
                         this.ActualizarEstadoRequisicion(TransferenciaProFormaHecha.NumeroRequisicion);
