@@ -460,10 +460,12 @@ namespace SistemaMC9090
             sSucursal = Properties.Resources.SucursalPredeterminada.ToString().Trim();
             frmLogin login = new frmLogin(sSucursal.Trim());
             DialogResult resultado = login.ShowDialog();
-            // Any result other than OK ends the application. The return stops Load from going on
+            // Any result other than OK ends the application, without the closing question as on the
+            // device, whose Application.Exit raised no Closing. The return stops Load from going on
             // without a logged-in user.
             if (resultado != DialogResult.OK)
             {
+                this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmPrincipal_Closing);
                 System.Windows.Forms.Application.Exit();
                 return;
             }
@@ -527,7 +529,7 @@ namespace SistemaMC9090
                     break;
                 }
             }
-            // Each of the three failure paths shows an error, asks the application to exit and
+            // Each of the three failure paths shows an error, asks the application to exit (unasked) and
             // returns. The return keeps the rest of Load from running without a branch or server
             // configuration.
             if (lb_recupera_configuracion == true)
@@ -579,6 +581,7 @@ namespace SistemaMC9090
                     else
                     {
                         CajasdeMensajes.AvisoError("No se pudo recuperar la información del Servidor de Barra de Requisicion y de Impresión");
+                        this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmPrincipal_Closing);
                         System.Windows.Forms.Application.Exit();
                         return;
                     }
@@ -586,6 +589,7 @@ namespace SistemaMC9090
                 else
                 {
                     CajasdeMensajes.AvisoError("No se pudo recuperar la información de la Dirección MAC:" + ls_mac + "." + localConfig.Mensaje);
+                    this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmPrincipal_Closing);
                     System.Windows.Forms.Application.Exit();
                     return;
                 }
@@ -593,6 +597,7 @@ namespace SistemaMC9090
             else
             {
                 CajasdeMensajes.AvisoError("No se pudo recuperar la configuración de este dispositivo basandose en su MAC Addres. Favor inserte nuevo registro de configuracion para este dispositivo en la Tabla PocketPC.clientes_moviles. Listado de Direcciones de este Dispositivo:" + lsErrorRaw);
+                this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmPrincipal_Closing);
                 System.Windows.Forms.Application.Exit();
                 return;
             }
@@ -625,7 +630,7 @@ namespace SistemaMC9090
         }
 
         /// <summary>
-        /// Every close passes through this prompt, including menuItem12. Answering No cancels the
+        /// Every close but Load's exits passes through this prompt, including menuItem12. Answering No cancels the
         /// close. Answering Yes closes the bar's connections and then runs a full collection,
         /// waiting for pending finalizers.
         /// </summary>

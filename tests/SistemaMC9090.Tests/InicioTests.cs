@@ -97,20 +97,33 @@ namespace SistemaMC9090.Tests
         }
 
         /// <summary>
-        /// Runs Load's failure paths through its handler: each shows its message and ends the
-        /// application. (Shown as a form, Mono would go on creating the form that Exit closed.)
+        /// Starts the program as its Main does, answering the login as employee 0001; each of
+        /// Load's failure paths shows its message and ends the program without the closing question.
         /// </summary>
         static List<string> CargarSinExito()
         {
-            var principal = new frmPrincipal();
-            var mensajes = Ui.Respondiendo(() => principal.frmPrincipal_Load(principal, EventArgs.Empty),
+            var mensajes = Ui.Respondiendo(() => typeof(frmPrincipal).Assembly.EntryPoint.Invoke(null, null),
                 f => f is frmLogin ? Ingresar((frmLogin)f, "0001", "clave1") : DialogResult.OK);
-            principal.Dispose();
+            Assert.DoesNotContain("Desea cerrar la aplicacion?", mensajes);
             // Application.Exit posts a quit message that the next modal loop would take: a
             // throwaway dialog takes it here, so later dialogs run.
             using (var vacio = new Form())
                 Ui.Aceptando(() => vacio.ShowDialog());
             return mensajes;
+        }
+
+        [Fact]
+        public void LeavingTheLoginEndsTheProgramWithoutAskingToClose()
+        {
+            var mensajes = Ui.Respondiendo(() => typeof(frmPrincipal).Assembly.EntryPoint.Invoke(null, null), f =>
+            {
+                if (!(f is frmLogin)) return Ui.Aceptar(f);
+                Ui.Llamar(f, "cmdSalir_Click", f, EventArgs.Empty);
+                return f.DialogResult;
+            });
+            Assert.Equal(new[] { "Ingreso al Sistema" }, mensajes);
+            using (var vacio = new Form())
+                Ui.Aceptando(() => vacio.ShowDialog());
         }
 
         [Fact]
