@@ -96,15 +96,10 @@ namespace SistemaMC9090.Tests
             Cerrar(principal);
         }
 
-        /// <summary>
-        /// Starts the program as its Main does, answering the login as employee 0001; each of
-        /// Load's failure paths shows its message and ends the program without the closing question.
-        /// </summary>
-        static List<string> CargarSinExito()
+        /// <summary>Starts the program as its Main does, answering its forms, until the program ends.</summary>
+        static List<string> Arrancar(Func<Form, DialogResult> responder)
         {
-            var mensajes = Ui.Respondiendo(() => typeof(frmPrincipal).Assembly.EntryPoint.Invoke(null, null),
-                f => f is frmLogin ? Ingresar((frmLogin)f, "0001", "clave1") : DialogResult.OK);
-            Assert.DoesNotContain("Desea cerrar la aplicacion?", mensajes);
+            var mensajes = Ui.Respondiendo(() => typeof(frmPrincipal).Assembly.EntryPoint.Invoke(null, null), responder);
             // Application.Exit posts a quit message that the next modal loop would take: a
             // throwaway dialog takes it here, so later dialogs run.
             using (var vacio = new Form())
@@ -112,18 +107,27 @@ namespace SistemaMC9090.Tests
             return mensajes;
         }
 
+        /// <summary>
+        /// Logs in as employee 0001; each of Load's failure paths shows its message and ends the
+        /// program without the closing question.
+        /// </summary>
+        static List<string> CargarSinExito()
+        {
+            var mensajes = Arrancar(f => f is frmLogin ? Ingresar((frmLogin)f, "0001", "clave1") : DialogResult.OK);
+            Assert.DoesNotContain("Desea cerrar la aplicacion?", mensajes);
+            return mensajes;
+        }
+
         [Fact]
         public void LeavingTheLoginEndsTheProgramWithoutAskingToClose()
         {
-            var mensajes = Ui.Respondiendo(() => typeof(frmPrincipal).Assembly.EntryPoint.Invoke(null, null), f =>
+            var mensajes = Arrancar(f =>
             {
                 if (!(f is frmLogin)) return Ui.Aceptar(f);
                 Ui.Llamar(f, "cmdSalir_Click", f, EventArgs.Empty);
                 return f.DialogResult;
             });
             Assert.Equal(new[] { "Ingreso al Sistema" }, mensajes);
-            using (var vacio = new Form())
-                Ui.Aceptando(() => vacio.ShowDialog());
         }
 
         [Fact]
