@@ -94,8 +94,7 @@ namespace Galnelin.Core.Clases.Validacion
 
                 string qr = @"select * from planilla.ft_contrasenia_aun_es_valida (:p_codigo_empleado, :p_password);";
 
-                qr = qr.Replace(":p_codigo_empleado", "'" + (pCodigoEmpleado ?? "").Replace("'", "''") + "'");
-                qr = qr.Replace(":p_password", "'" + (pPassword ?? "").Replace("'", "''") + "'");
+                qr = qr.Replace(":p_codigo_empleado, :p_password", "'" + (pCodigoEmpleado ?? "").Replace("'", "''") + "', '" + (pPassword ?? "").Replace("'", "''") + "'");
 
                 WebServices ows = new WebServices();
                 DataTable dt = ows.getSelectReturnDataTable(qr);
