@@ -78,8 +78,9 @@ namespace SistemaMC9090.Biblioteca_de_Clases {
                     return this.Recuperado = false;
                 }
 
-            } catch (Exception) {
-                return false;
+            } catch (Exception ex) {
+                CajasdeMensajes.AvisoError("¡No se pudo recuperar el registro!" + "\n" + ex.Message);
+                return this.Recuperado = false;
             }
         }
 
@@ -132,7 +133,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases {
                 }
 
             } catch (Exception ex) {
-                // This path shows an error box, while the public-code lookup fails silently.
+                // This path shows an error box, as the public-code lookup does.
                 CajasdeMensajes.AvisoError("¡No se pudo recuperar el registro!" + "\n" + ex.Message);
                 return false;
             }
