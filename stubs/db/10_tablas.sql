@@ -333,13 +333,13 @@ CREATE TABLE pocketpc.solicitudes_detalle (
     cantidad_devuelta integer NOT NULL DEFAULT 0
 );
 
--- Collection of a request's products (Recoleccion). Both times are read with Convert.ToDateTime
--- while the collection is still open, so neither is null.
+-- Collection of a request's products (Recoleccion). The end time stays null while the collection
+-- is open.
 CREATE TABLE pocketpc.recolecciones (
     id_recoleccion serial PRIMARY KEY,
     solicitudid integer NOT NULL,
     fecha_hora_inicio_recoleccion timestamp NOT NULL DEFAULT now(),
-    fecha_hora_fin_recoleccion timestamp NOT NULL DEFAULT now(),
+    fecha_hora_fin_recoleccion timestamp,
     codigoempleado text,
     solicitud_recoleccion_iniciada boolean NOT NULL DEFAULT false,
     solicitud_recoleccion_terminada boolean NOT NULL DEFAULT false

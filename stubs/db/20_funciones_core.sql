@@ -183,7 +183,7 @@ BEGIN
     END IF;
     INSERT INTO pocketpc.recolecciones (solicitudid, fecha_hora_inicio_recoleccion, fecha_hora_fin_recoleccion, codigoempleado,
                                         solicitud_recoleccion_iniciada, solicitud_recoleccion_terminada)
-    VALUES (p_solicitudid, now(), now(), p_codigoempleado, true, false);
+    VALUES (p_solicitudid, now(), NULL, p_codigoempleado, true, false);
     RETURN true;
 END $$ LANGUAGE plpgsql;
 

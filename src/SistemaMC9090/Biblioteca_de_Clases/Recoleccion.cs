@@ -100,9 +100,10 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                     this.SolicitudID = Convert.ToInt32(oDatos.Rows[0][0]);
                     this.RecoleccionID = Convert.ToInt32(oDatos.Rows[0][1]);
                     this.Fecha_Hora_Inicio_Recoleccion = Convert.ToDateTime(oDatos.Rows[0][2]);
-                    // Convert.ToDateTime throws on NULL; an unfinished record with no end time
-                    // ends in the catch with Recuperado still false.
-                    this.Fecha_Hora_Fin_Recoleccion = Convert.ToDateTime(oDatos.Rows[0][3]);
+                    // An unfinished record may have no end time; the field then keeps its
+                    // current value.
+                    if (!oDatos.Rows[0].IsNull(3))
+                        this.Fecha_Hora_Fin_Recoleccion = Convert.ToDateTime(oDatos.Rows[0][3]);
                     this.codigoempleado = oDatos.Rows[0][4].ToString();
                     this.Solicitud_Recoleccion_Iniciada = Convert.ToBoolean(oDatos.Rows[0][5]);
                     this.Solicitud_Recoleccion_Terminada = Convert.ToBoolean(oDatos.Rows[0][6]);
