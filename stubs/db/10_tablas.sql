@@ -183,14 +183,14 @@ CREATE TABLE public.tomainventariodetalle_otros_productos_encontrados (
 
 -- Requisitions between branches and their lines (Requisicion, the requisition bar, ProForma,
 -- Rechequeo, ReciboMercaderias, pedidos locales, frmTransferencias, frmCierreRequisicion).
--- fechaentregado is read with Convert.ToDateTime, so it is never null, delivered or not.
+-- fechaentregado stays null until the requisition is delivered.
 CREATE TABLE public.requisiciones (
     numerorequisicion serial PRIMARY KEY,
     codigosolicitante text,
     codigojefe text,
     fechasolicitada timestamp NOT NULL DEFAULT now(),
     fechaultimotramite timestamp NOT NULL DEFAULT now(),
-    fechaentregado timestamp NOT NULL DEFAULT now(),
+    fechaentregado timestamp,
     sucursalsolicitante text,
     sucursalsolicitada text,
     estado integer NOT NULL DEFAULT 0,

@@ -235,8 +235,8 @@ namespace SistemaMC9090.Biblioteca_de_Clases {
                     FechaSolicitada = Convert.ToDateTime(dt.Rows[0][2]);
                     FechaUltimoTramite = Convert.ToDateTime(dt.Rows[0][3]);
                     // Convert.ToDateTime throws on a null fechaentregado, so a requisition not yet
-                    // delivered would fail to load here.
-                    FechaEntregado = Convert.ToDateTime(dt.Rows[0][4]);
+                    // delivered loads with DateTime.MinValue instead.
+                    FechaEntregado = dt.Rows[0].IsNull(4) ? DateTime.MinValue : Convert.ToDateTime(dt.Rows[0][4]);
                     iNumeroRequisicion = Convert.ToInt32(dt.Rows[0][5]);
                     // sucursalsolicitante goes to SucursalDestino and sucursalsolicitada goes to
                     // SucursalOrigen. Keep this pairing in mind when reordering the select list.
