@@ -354,7 +354,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
             try
             {
 
-                // This writes the code to the server only. It does not update
+                // This writes the code to the server and, once that succeeds, also updates
                 // Codigoempleado_Trabajo_Solicitud on this object.
                 string _sql = "select * from  pocketpc.sp_empleado_trabaja_solicitud (  :solicitudid, :codigoempleado ) ";
                 _sql = _sql.Replace(":solicitudid", SolicitudID.ToString());
@@ -363,6 +363,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
 
                 WebServices oConexion = new WebServices();
                 oConexion.getSelectReturnDataTable(_sql);
+                Codigoempleado_Trabajo_Solicitud = pCodigoEmpleadoTrabajaSolicitud ?? "";
             }
             catch (Exception e)
             {
