@@ -77,8 +77,8 @@ namespace SistemaMC9090.Biblioteca_de_Clases
 	public static class Conexion
 	{
         /// <summary>
-        /// Returns true when "select 1" yields a row. The first catch also returns true, so a
-        /// failing query counts as connected; false comes only when the query succeeds with zero
+        /// Returns true when "select 1" yields a row. The first catch returns false, so a
+        /// failing query counts as not connected; false also comes when the query succeeds with zero
         /// rows.
         /// </summary>
         public static bool CargarConexion()
@@ -108,7 +108,7 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                 {
                     var RETORNAR = ex.Message;
                     Intento = Intento + 1;
-                    return true;
+                    return false;
 
 
 
