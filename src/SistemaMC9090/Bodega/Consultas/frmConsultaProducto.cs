@@ -166,7 +166,7 @@ namespace SistemaMC9090.Bodega.Consultas
                                             inv.cantidad,
                                             (select precio FROM producto_calcular_precio_detalle(pro.codigoproducto, :sucursal,0,2)) as preciodetalle                                               
                                     from public.producto pro join
-                                        public.inventario inv on pro.codigoproducto = inv.codigoproducto join
+                                        public.inventario inv on pro.codigoproducto = inv.codigoproducto left join
                                         public.productos_codigobarra cod on pro.codigoproducto = cod.codigoproducto
                                     where inv.sucursal = :sucursal and
                                         pro.codigoproducto = :codigoproducto";
