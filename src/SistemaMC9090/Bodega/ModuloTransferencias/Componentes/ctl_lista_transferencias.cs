@@ -36,7 +36,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Componentes
 
 		/// <summary>
 		/// The transfers are counted first, and the grid is only queried when that count is
-		/// positive. Otherwise the user gets a notice and the grid keeps its earlier content.
+		/// positive. Otherwise the grid is emptied and the user gets a notice.
 		/// </summary>
 		public void ConstruirControl(int pNumeroRequisicion)
 		{
@@ -50,6 +50,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Componentes
 			}
 			else
 			{
+				dsListaTransferencias1.Clear();
 				SistemaMC9090.Biblioteca_de_Clases.CajasdeMensajes.AvisoNormal("¡Esta requisicion no tiene ninguna transferencia para empacar!");
 			}
 		}
