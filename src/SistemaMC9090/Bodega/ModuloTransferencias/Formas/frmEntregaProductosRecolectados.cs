@@ -843,6 +843,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
 			} catch (Exception error)
 			{
 				CajasdeMensajes.AvisoError("¡No se pudieron registrar los productos en el bolson!\n" + error.Message);
+				throw;
 			}
 		}
 		void MarcarEntregaCompletada()
@@ -1048,14 +1049,26 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                     frmLecturaCodigoBarraRecibeProductoPrestamo Var_Forma = new frmLecturaCodigoBarraRecibeProductoPrestamo(Pro_CodigoEmpleado, Pro_NombreEmpleado, Pro_Sucursal, Pro_ID_Solicitud);
                     if (Var_Forma.ShowDialog() == DialogResult.OK)
                     {
-                        RegistrarProductosEnBolson(Var_Forma.txtCodigoBarras.Text);
-                        DialogResult = DialogResult.OK;
+                        try
+                        {
+                            RegistrarProductosEnBolson(Var_Forma.txtCodigoBarras.Text);
+                            DialogResult = DialogResult.OK;
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
                 else
                 {
-                    RegistrarProductosEnBolson(Pro_CodigoEmpleadoSolicitante);
-                    DialogResult = DialogResult.OK;
+                    try
+                    {
+                        RegistrarProductosEnBolson(Pro_CodigoEmpleadoSolicitante);
+                        DialogResult = DialogResult.OK;
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
 
