@@ -13,6 +13,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 	{
 		private string sSucursal;
 		private UsersLogin UsuarioLogueado;
+		private bool bErrorGuardando;
 
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.MainMenu mainMenu1;
@@ -317,6 +318,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo cargar el detalle de otros producto encontrados!\n" + ex.Message );
+				throw;
 			}
 		}
 
@@ -354,6 +356,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo cargar el detalle de Toma de Inventario!\n" + ex.Message );
+				throw;
 			}
 		}
 
@@ -590,6 +593,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 		/// </summary>
 		private bool GuardarTodo()
 		{
+			bErrorGuardando = false;
 			try
 			{
                 foreach (dsTomaInventario.TomaInventarioRow drw in this.dsTomaInventario1.TomaInventario.Rows)
@@ -608,7 +612,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 					InsertarActualizarDetalleOtrosProductoCapturados( this.txtNumeroTomaInventario.Text.Trim(), sSucursal, drw.codigoproducto.Trim(), drw.cantidadleida ); 
 				}
 
-				return true;
+				return !bErrorGuardando;
 			}
 			catch( Exception ex )
 			{
@@ -645,6 +649,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo insertar/ actualizar el detalle de otros producto capturados!\n" + ex.Message );
+				bErrorGuardando = true;
 			}
 		}
 
@@ -665,6 +670,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo borrar los datos del detalle de otros producto capturados!\n" + ex.Message );
+				throw;
 			}
 		}
 
@@ -693,6 +699,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo actualizar Toma de Inventario!\n" + ex.Message );
+				bErrorGuardando = true;
 			}
 		}
 
