@@ -382,6 +382,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Componentes
             if (hilo == null)
             {
 			    hilo = new Thread(new ThreadStart(this.RevisarRequisiciones));
+			    hilo.IsBackground = true;
 			}
             
 			hilo.Start();
