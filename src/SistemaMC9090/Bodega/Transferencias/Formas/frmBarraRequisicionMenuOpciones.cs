@@ -76,7 +76,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 // The requisition could not be loaded, so the form closes. Handlers would
                 // otherwise use a null requisicion.
                 CajasdeMensajes.AvisoError("¡No se recuperar la Requisición!");
-                this.Close();
+                this.Load += delegate(object sender, EventArgs e) { this.Close(); };
             }
         }
 
@@ -586,8 +586,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
         /// <summary>
         /// Sets the requisition to state 3 with the server's current time and database user. A
-        /// failure is only shown to the user; the caller still reports success afterwards, because
-        /// the exception is caught here.
+        /// failure is passed on to the caller as an exception carrying the message.
         /// </summary>
         private void ActualizarEstadoRequisicion(int pNumeroRequisicion)
         {
@@ -607,7 +606,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             }
             catch (Exception ex)
             {
-                CajasdeMensajes.AvisoError("¡No se pudo actualizar el estado de la requisicion.!\n" + ex.Message);
+                throw new Exception("¡No se pudo actualizar el estado de la requisicion.!\n" + ex.Message, ex);
             }
         }
 
