@@ -137,6 +137,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 {
                     dsRequisiciones1.RequisicionDetalle.ImportRow(dataResult.Rows[index]);
                 }
+                dsRequisiciones1.RequisicionDetalle.AcceptChanges();
                 
                 // After a reload, this reselects the row that was last changed. It matches by the
                 // detail id kept in the hidden txtRequisicionDetalleIDActual. An empty value or
@@ -685,8 +686,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         }
 
         /// <summary>
-        /// Sends the read quantity of every line with a positive read to the server, one call per
-        /// line. Any exception stops the loop, shows an error and returns false. Lines sent before
+        /// Sends the read quantity of every line with a positive read, or changed since loading, to
+        /// the server, one call per line. Any exception stops the loop, shows an error and returns false. Lines sent before
         /// the failure stay applied.
         /// </summary>
         private bool ActualizarDetalleRequisiciones()
@@ -700,7 +701,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
                 foreach (dsRequisiciones.RequisicionDetalleRow _filaEnRequisicion in dsRequisiciones1.RequisicionDetalle.Rows)
                 {
-                    if (_filaEnRequisicion.cantidadleida > 0)
+                    if (_filaEnRequisicion.cantidadleida > 0 || _filaEnRequisicion.RowState == DataRowState.Modified)
                     {
                         _commandText = "select * from pocketpc.sp_update_solicitud_detalle ( :solicitud, :solicituddetalleid, :cantidadleida, :codigoproducto )";
                         _commandText = _commandText.Replace(":solicitud", Convert.ToInt32(txtNumeroRequisicion.Text.Trim()).ToString());
@@ -709,7 +710,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                         _commandText = _commandText.Replace(":codigoproducto", TextoSql(_filaEnRequisicion.codigoproducto.Trim()));
                         _ws.getSelectReturnDataTable(_commandText);
 
-                        _OperacionesRealizadas++;
+                        if (_filaEnRequisicion.cantidadleida > 0)
+                            _OperacionesRealizadas++;
                     }
                 }
                 Biblioteca_de_Clases.Solicitudes _solicitudData = new Biblioteca_de_Clases.Solicitudes();
