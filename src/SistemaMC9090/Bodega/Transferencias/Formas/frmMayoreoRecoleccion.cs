@@ -110,7 +110,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             this.CargarDetalleRequisicion(pSolicitudID);
             RecargarVentana();
 
-            // Runs last because it only hides the delay button, and this must happen after
+            // Runs last because it shows or hides the delay button, and this must happen after
             // InitializeComponent has created it.
             verificarTransferencia();
 
@@ -1087,8 +1087,11 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 		{
 			this.GuardarLecturas();
 
-            SistemaMC9090.Biblioteca_de_Clases.Solicitudes odSolicitud = new SistemaMC9090.Biblioteca_de_Clases.Solicitudes();
-            odSolicitud.insertarEvento(pSolicitudID, 1, this.Pro_codigoEmpleado, 1, 0);
+            if (this.DialogResult != DialogResult.OK)
+            {
+                SistemaMC9090.Biblioteca_de_Clases.Solicitudes odSolicitud = new SistemaMC9090.Biblioteca_de_Clases.Solicitudes();
+                odSolicitud.insertarEvento(iSolicitudID, 1, this.Pro_codigoEmpleado, 1, 0);
+            }
 		}
 
 
@@ -1333,6 +1336,10 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 				if (ret != "False")
 				{
 					this.cmdGuardarEstado.Visible = false;
+				}
+				else
+				{
+					this.cmdGuardarEstado.Visible = true;
 				}
 			}
 			catch (Exception o)
