@@ -553,7 +553,7 @@ namespace SistemaMC9090
                         cBarraRequisiciones1.SetLabelSucursal(sSucursal);
                         cBarraRequisiciones1.ConfiguracionServidor = ConfiguracionServidor;
                         cBarraRequisiciones1.CodigoEmpleadoLogin = CodigoEmpleadoLogin.Trim();
-                        cBarraRequisiciones1.NombreEmpleadoLogin = NombreEmpleadoLogin.Trim();
+                        cBarraRequisiciones1.NombreEmpleadoLogin = (NombreEmpleadoLogin ?? "").Trim();
                         cBarraRequisiciones1.construiControlEntregaTaller();
 
                         // Kept so the configuration form (menuItem29) opens with the current
