@@ -259,7 +259,6 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                     {
                         frmCierre.GuardarDetalleEstadisticoDeRequisicion();
                         this.ActualizarEstadoRequisicion(TransferenciaProFormaHecha.NumeroRequisicion);
-                        this.OrdenoCerrarRequisicion = true;
                     }
                     req.insertarEvento(this.Pro_numeroRequisicion, 1, this.CodigoEmpleadoLogueado, 4, 1);
                     this.Close();
@@ -280,6 +279,7 @@ namespace SistemaMC9090.Bodega.ModuloTransferencias.Formas
                 sql = sql.Replace(":nr", pNumeroRequisicion.ToString());
                 WebServices ws = new WebServices();
                 ws.getSelectReturnDataTable(sql);
+                this.OrdenoCerrarRequisicion = true;
             }
             catch (Exception ex)
             {
