@@ -439,8 +439,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 				string SqlInsert="";
 				foreach (SistemaMC9090.Bodega.ModuloTransferencias.Componentes.Datasets.dsRequisiciones.PedidoDetalleMayoreoRow dr in this.dsRequisiciones1.PedidoDetalleMayoreo.Rows)
 				{
-					// Lines with no reads keep whatever was stored before.
-					if (dr.cantidadleida > 0)
+					// Lines with no reads that were not changed keep whatever was stored before.
+					if (dr.cantidadleida > 0 || dr.RowState == DataRowState.Modified)
 					{
 
 						SqlInsert = @"update pocketpc.solicitudes_detalle

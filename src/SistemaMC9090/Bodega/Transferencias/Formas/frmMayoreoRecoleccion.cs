@@ -1391,9 +1391,9 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 foreach (SistemaMC9090.Bodega.ModuloTransferencias.Componentes.Datasets.dsRequisiciones.RequisicionDetalleRow oDr in this.dsRequisiciones1.RequisicionDetalle.Rows)
                 {
                     lnCantidadPendiente = lnCantidadPendiente + oDr.cantidadpendiente;
-                    // Only lines with a positive read count are written, so lines still at zero
-                    // keep whatever cantidad_encontrada the server already holds.
-                    if (oDr.cantidadleida > 0)
+                    // Only lines with a positive read count, or changed since loading, are written,
+                    // so lines left at zero keep whatever cantidad_encontrada the server holds.
+                    if (oDr.cantidadleida > 0 || oDr.RowState == DataRowState.Modified)
                     {
 
                         string sql = "update pocketpc.solicitudes_detalle\r\n" +
@@ -1439,8 +1439,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 foreach (SistemaMC9090.Bodega.ModuloTransferencias.Componentes.Datasets.dsRequisiciones.RequisicionDetalleRow oDr in this.dsRequisiciones1.RequisicionDetalle.Rows)
                 {
                     lnCantidadPendiente = lnCantidadPendiente + oDr.cantidadpendiente;
-                    // As in ActualizaEstadoPedido, lines with nothing read are not sent.
-                    if (oDr.cantidadleida > 0)
+                    // As in ActualizaEstadoPedido, lines with nothing read and not changed are not sent.
+                    if (oDr.cantidadleida > 0 || oDr.RowState == DataRowState.Modified)
                     {
 
                         sql = "update pocketpc.solicitudes_detalle\r\n" +

@@ -1653,10 +1653,10 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 int cont = 0;
 
                 // Leaving through Salir still saves the current reads for every line with a
-                // quantity, then closes with Cancel.
+                // quantity or changed since loading, then closes with Cancel.
                 foreach (dsRequisiciones.RequisicionDetalleRow rFila in dsRequisiciones1.RequisicionDetalle.Rows)
                 {
-                    if (rFila.cantidadleida > 0)
+                    if (rFila.cantidadleida > 0 || rFila.RowState == DataRowState.Modified)
                     {
 
                         string strUpdate = "select * from  pocketpc.sp_update_solicitud_detalle ( :solicitudid, :solicituddetalleid, :cantidadleida, :codigoproducto )";
@@ -1724,9 +1724,9 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
                 foreach (dsRequisiciones.RequisicionDetalleRow rFila in dsRequisiciones1.RequisicionDetalle.Rows)
                 {
-                    // Only lines with reads are sent. If no line was sent, a document type other
-                    // than 1 gets status 4.
-                    if (rFila.cantidadleida > 0)
+                    // Lines with reads, or changed since loading, are sent. If no line with reads
+                    // was sent, a document type other than 1 gets status 4.
+                    if (rFila.cantidadleida > 0 || rFila.RowState == DataRowState.Modified)
                     {
                         strUpdate = "select * from  pocketpc.sp_update_solicitud_detalle ( :solicitudid, :solicituddetalleid, :cantidadleida, :codigoproducto )";
 
@@ -1737,7 +1737,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 
                         //Control de lecturas.
                         adaptservice.getSelectReturnDataTable(strUpdate);
-                        contCantidadLeida++;
+                        if (rFila.cantidadleida > 0)
+                            contCantidadLeida++;
                     }
                 }
 
@@ -1885,7 +1886,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 foreach (dsRequisiciones.RequisicionDetalleRow rFila in dsRequisiciones1.RequisicionDetalle.Rows)
                 {
                     contCantidadClickPedido = contCantidadClickPedido + rFila.cantidadpendiente;
-                    if (rFila.cantidadleida > 0)
+                    if (rFila.cantidadleida > 0 || rFila.RowState == DataRowState.Modified)
                     {
                         strUpdate = "update pocketpc.solicitudes_detalle\r\n" +
                                             " set cantidad_encontrada = :cantidadleida \r\n" +
