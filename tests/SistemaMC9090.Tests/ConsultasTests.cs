@@ -45,6 +45,15 @@ namespace SistemaMC9090.Tests
         }
 
         [Fact]
+        public void ConsultaProductoFindsAProductWithoutBarcodeByItsCode()
+        {
+            var f = new frmConsultaProducto("01");
+            var textos = Ui.Respondiendo(() => Escribir(f, "txtCodigo", "P-0101", "txtCodigo_KeyPress"), x => DialogResult.No);
+            Assert.Empty(textos);
+            Assert.Equal(new[] { "P-0101", "B-01-01", "7" }, new[] { Texto(f, "lblCodigoProducto"), Texto(f, "lblUbicacionActual"), Texto(f, "lblInventario") });
+        }
+
+        [Fact]
         public void ConsultaUbicacionListsTheProductsOfAShelfWithTheirStock()
         {
             var f = new frmConsultaProductosPorUbicacion("01");

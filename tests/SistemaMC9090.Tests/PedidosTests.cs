@@ -71,7 +71,7 @@ namespace SistemaMC9090.Tests
             Assert.True(recoleccion.Enabled);
             int lineas = 0;
 
-            Ui.Respondiendo(() => Ui.Llamar(menu, "button1_Click", null, EventArgs.Empty), f =>
+            var avisos = Ui.Respondiendo(() => Ui.Llamar(menu, "button1_Click", null, EventArgs.Empty), f =>
             {
                 if (!(f is frmMantenimientoPedidosLocales_PedidosPrestamos)) return Ui.Aceptar(f);
                 lineas = Ui.Campo<dsRequisiciones>(f, "dsRequisiciones1").RequisicionDetalle.Count;
@@ -84,6 +84,7 @@ namespace SistemaMC9090.Tests
             });
             Assert.Equal(2, lineas);
             Assert.False(recoleccion.Enabled);
+            Assert.DoesNotContain(avisos, t => t.StartsWith("¡No se pudo recuperar el registro!"));
             Assert.Equal(new[] { 2, 0, 0 }, Linea(120101));
             Assert.Equal(new[] { 1, 0, 0 }, Linea(120102));
             Assert.Equal("INICIO_RECOLECCION,FIN_RECOLECCION", string.Join(",", Ui.Sql("select evento from pocketpc.eventos_solicitudes where solicitudid = 1201 order by id").Rows.Cast<DataRow>().Select(r => r[0])));
@@ -324,6 +325,22 @@ namespace SistemaMC9090.Tests
             Assert.Equal(DialogResult.OK, recoleccion.DialogResult);
             Assert.Equal(new[] { 1, 0, 0 }, Linea(121101));
             Assert.True(Ui.Campo<Button>(Menu(1211, "1205", "Mario Torres"), "cmdRecoleccionEnBodega").Enabled);
+        }
+
+        [Fact]
+        public void RestarLaLecturaGuardadaHastaCeroGuardaLaLineaEnCero()
+        {
+            Ui.Sql("update pocketpc.solicitudes_detalle set cantidad_encontrada = 1 where solicituddetalleid = @p0", 121101);
+            var recoleccion = new frmMantenimientoPedidosLocales_PedidosPrestamos(1211, "01", "0001", "Mario Torres");
+            Responder(() => recoleccion.ShowDialog(), f =>
+            {
+                if (f != recoleccion) return null;
+                Ui.Campo<RadioButton>(f, "rbtRestando").Checked = true;
+                Escanear(f, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000031");
+                Llamar(f, "mnuGuardar_Click");
+                return f.DialogResult;
+            });
+            Assert.Equal(0, Linea(121101)[0]);
         }
     }
 }
