@@ -106,7 +106,6 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                 
                 try
                 {
-                    var RETORNAR = ex.Message;
                     Intento = Intento + 1;
                     return false;
 
@@ -115,7 +114,6 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                 }
                 catch (Exception doexc)
                 {//de segunda 
-                    var DEVOLVER = doexc.Message;
                     try
                     {
                         Intento = Intento + 1;
@@ -125,7 +123,6 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                     }
                     catch (Exception exception)
                     {//de tercera 
-                        var CONTINUAR = exception.Message;
                         for (var SumaIntento = 0; SumaIntento <= Intento; SumaIntento++)
                         {
                             try
@@ -138,7 +135,6 @@ namespace SistemaMC9090.Biblioteca_de_Clases
                             }
                             catch (Exception exe)
                             {
-                              var SALIR=  exe.Message;
                             }
                         }
 
