@@ -13,7 +13,6 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 	{
 		private string sSucursal;
 		private UsersLogin UsuarioLogueado;
-		private bool bErrorGuardando;
 
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.MainMenu mainMenu1;
@@ -593,12 +592,12 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 		/// </summary>
 		private bool GuardarTodo()
 		{
-			bErrorGuardando = false;
+			bool bGuardado = true;
 			try
 			{
                 foreach (dsTomaInventario.TomaInventarioRow drw in this.dsTomaInventario1.TomaInventario.Rows)
                 {
-                    ActualizarTomaInventario( this.txtNumeroTomaInventario.Text.Trim(), sSucursal, drw.codigoproducto.Trim(), drw.cantidadleida );
+                    bGuardado &= ActualizarTomaInventario( this.txtNumeroTomaInventario.Text.Trim(), sSucursal, drw.codigoproducto.Trim(), drw.cantidadleida );
                 }
 
                 // Limpiar tabla Detalle Otros Producto Capturados
@@ -609,10 +608,10 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 
                 foreach( dsTomaInventario.OtrosProductosCapturadosEnTomaInventarioRow drw in this.dsTomaInventario1.OtrosProductosCapturadosEnTomaInventario.Rows )
 				{
-					InsertarActualizarDetalleOtrosProductoCapturados( this.txtNumeroTomaInventario.Text.Trim(), sSucursal, drw.codigoproducto.Trim(), drw.cantidadleida ); 
+					bGuardado &= InsertarActualizarDetalleOtrosProductoCapturados( this.txtNumeroTomaInventario.Text.Trim(), sSucursal, drw.codigoproducto.Trim(), drw.cantidadleida ); 
 				}
 
-				return !bErrorGuardando;
+				return bGuardado;
 			}
 			catch( Exception ex )
 			{
@@ -622,10 +621,10 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 		}
 
 		/// <summary>
-		/// Each call sends one product's quantity to the server; errors are shown here and not
-		/// rethrown to the caller.
+		/// Each call sends one product's quantity to the server; errors are shown here and the
+		/// call returns false.
 		/// </summary>
-		private void InsertarActualizarDetalleOtrosProductoCapturados( string pNumeroTomaInventario, string pSucursal, string pCodigoProducto, int pCantidad )
+		private bool InsertarActualizarDetalleOtrosProductoCapturados( string pNumeroTomaInventario, string pSucursal, string pCodigoProducto, int pCantidad )
 		{
 			string sConsulta;
 
@@ -645,11 +644,12 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 
 				WebServices wsConn = new WebServices();
 				wsConn.getSelectReturnDataTable( sConsulta );
+				return true;
 			}
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo insertar/ actualizar el detalle de otros producto capturados!\n" + ex.Message );
-				bErrorGuardando = true;
+				return false;
 			}
 		}
 
@@ -677,7 +677,7 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 		/// <summary>
 		/// Same pattern as above for a product on the expected list.
 		/// </summary>
-		private void ActualizarTomaInventario( string pNumeroTomaInventario, string pSucursal, string pCodigoProducto, int pCantidad )
+		private bool ActualizarTomaInventario( string pNumeroTomaInventario, string pSucursal, string pCodigoProducto, int pCantidad )
 		{
 			string sConsulta;
 
@@ -695,11 +695,12 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario
 
 				WebServices wsConn = new WebServices();
 				wsConn.getSelectReturnDataTable( sConsulta );
+				return true;
 			}
 			catch( Exception ex )
 			{
 				CajasdeMensajes.AvisoError( "¡No se pudo actualizar Toma de Inventario!\n" + ex.Message );
-				bErrorGuardando = true;
+				return false;
 			}
 		}
 
