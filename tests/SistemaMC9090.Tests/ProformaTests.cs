@@ -124,6 +124,12 @@ namespace SistemaMC9090.Tests
             });
             Assert.Equal("01-T4504", enTransito.Rows.Cast<DataRow>().Single()["numerotransferencia"]);
 
+            // While the server refuses the requisition's current line, no pro forma is made.
+            List<string> rechazado = Ui.ConRechazo("public.requisiciones", "requisiciondetalleid_actual = 0",
+                () => Ui.Respondiendo(() => Ui.Llamar(picking, "cmdGuardarProForma_Click", null, EventArgs.Empty), Firmando("P0001", "clave1")));
+            Assert.Equal("Los cambios no se han podido realizar!", rechazado.Last());
+            Assert.Equal(0, Ui.Sql("select * from public.transferencias_p where numerorequisicion = 4501").Rows.Count);
+
             List<string> textos = Ui.Respondiendo(() => Ui.Llamar(picking, "cmdGuardarProForma_Click", null, EventArgs.Empty), Firmando("P0001", "clave1"));
 
             DataTable proforma = Ui.Sql("select numerotransferencia, sucursal, origen, destino, usuario, estado_rechequeo from public.transferencias_p where numerorequisicion = 4501");
@@ -225,6 +231,17 @@ namespace SistemaMC9090.Tests
                 return DialogResult.OK;
             });
             Assert.Equal(new object[] { 3, "D-01-01" }, new[] { grid[0, 2], grid[0, 6] });
+
+            // A change the server refuses stops the save, which says so and keeps the form open: the
+            // requisition's current line, the pro forma's lines, the recheck's lines.
+            foreach (string[] rechazo in new[] { new[] { "public.requisiciones", "requisiciondetalleid_actual = 0" },
+                new[] { "public.transferenciasdetalle_p", "cantidad < 0" }, new[] { "pocketpc.rechequeodetalle", "cantidad < 0" } })
+            {
+                List<string> rechazado = Ui.ConRechazo(rechazo[0], rechazo[1],
+                    () => Ui.Respondiendo(() => Ui.Llamar(recheck, "cmdGuardarProForma_Click", null, EventArgs.Empty), Firmando("P0002", "clave2")));
+                Assert.Equal("Los cambios no se han podido realizar!", rechazado.Last());
+                Assert.False(recheck.IsDisposed);
+            }
 
             List<string> textos;
             string[] ordenes;

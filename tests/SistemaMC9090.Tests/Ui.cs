@@ -72,6 +72,14 @@ namespace SistemaMC9090.Tests
             return new WebServices().getSelectReturnDataTable(sql, valores.Select((v, i) => "p" + i).ToArray(), valores);
         }
 
+        /// <summary>Runs the action while the server refuses each row change that breaks the check on the table.</summary>
+        public static T ConRechazo<T>(string tabla, string check, Func<T> accion)
+        {
+            Sql("alter table " + tabla + " add constraint prueba_rechazo check (" + check + ") not valid");
+            try { return accion(); }
+            finally { Sql("alter table " + tabla + " drop constraint prueba_rechazo"); }
+        }
+
         /// <summary>The text of a message box, or the title of any other form.</summary>
         public static string Texto(Form f)
         {

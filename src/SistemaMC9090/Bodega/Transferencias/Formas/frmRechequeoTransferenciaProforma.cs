@@ -397,8 +397,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         /// <summary>
         /// Runs the whole save in a fixed order: the requisition's read counts are written first,
         /// then the proforma detail is rebuilt from them, then the recheck record is stored and the
-        /// end-of-recheck event logged. Returns true once those calls finish, even though each
-        /// helper reports its own failures in a message box and does not rethrow.
+        /// end-of-recheck event logged. Each helper shows its own failure; a failed one stops the
+        /// save, which then returns false.
         /// </summary>
         private bool GuardarTodo(string CodigoPublicoEmpleado)
         {
@@ -409,7 +409,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             {
                 // This must run before GuardarProForma, which subtracts each row's cantidad_leida
                 // from the requisicionesdetalle counts that this call has just set.
-                this.ActualizarDetalleRequisicionesNoTransaccion();
+                if (!this.ActualizarDetalleRequisicionesNoTransaccion())
+                    return false;
                 sNumeroTransferenciaProForma = pProforma.NumeroTransferencia;
                 // Rebuilds the proforma detail from this screen's reads; the transfer number comes
                 // from the proforma passed to the constructor, not from a newly generated number.
@@ -501,6 +502,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             catch (Exception exqe)
             {
                 CajasdeMensajes.AvisoError("¡No se pudo guardar los producos del rechequeo!\n" + exqe.Message);
+                throw;
             }
         }
         /// <summary>
@@ -552,6 +554,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             catch (Exception exz)
             {
                 CajasdeMensajes.AvisoError("¡No se pudo Guardar la ProForma (RT).!\n" + exz.Message);
+                throw;
             }
 
         }

@@ -1188,8 +1188,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
 		/// <summary>
 		/// The order matters: the read quantities are persisted first, then a transfer number is
 		/// generated, then the proforma and its lines are inserted, and only then is the end of
-		/// picking registered. Returns false when no number comes back or an exception reaches
-		/// this method.
+		/// picking registered. Returns false when the reads are not persisted, no number comes back
+		/// or an exception reaches this method.
 		/// </summary>
 		private bool GuardarTodo(String CodigoPublicoEmpleado)
 		{
@@ -1203,7 +1203,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 try
                 {
                     //Actualizar las cantidades Leidas 
-                    this.ActualizarDetalleRequisicionesNoTransaccion();
+                    if (!this.ActualizarDetalleRequisicionesNoTransaccion())
+                        return false;
 
                     //Generar Numero de Transferencia
                     numeroTransferenciaRequisicion = GenerarNumeroTransferencia(laRequisicion);
