@@ -321,8 +321,24 @@ namespace SistemaMC9090.Tests
             otra.Show();
             Enter(otra, "txtnumerotransferencia", "txtnumerotransferencia_KeyPress", "T01-1104-1");
             for (int i = 0; i < 2; i++) Enter(otra, "txtCodigoBarraProducto", "KeyPress_Generico", "7501000000024");
+            // The number box, freed and retyped without loading, does not move the reads to another transfer.
+            Ui.Respondiendo(() => Clic(otra, "menuItem3_Click"), f => DialogResult.No);
+            Ui.Campo<TextBox>(otra, "txtnumerotransferencia").Text = "T01-1103-1";
+            // While the server refuses to delete the old lines, the save stops and adds none.
+            Ui.Sql("create function public.prueba_rechazo() returns trigger language plpgsql as 'begin raise exception ''rechazado''; end'");
+            Ui.Sql("create trigger prueba_rechazo before delete on pocketpc.recibo_detalle_mercaderias execute function public.prueba_rechazo()");
+            try
+            {
+                Assert.Equal("Los cambios no se han podido realizar!", Ui.Respondiendo(() => Clic(otra, "cmdGuardarProForma_Click"), f => Usuario(f, new List<Form>())).Last());
+                Assert.Equal(primero, Filas(recibos));
+            }
+            finally
+            {
+                Ui.Sql("drop trigger prueba_rechazo on pocketpc.recibo_detalle_mercaderias; drop function public.prueba_rechazo()");
+            }
             Ui.Respondiendo(() => Clic(otra, "cmdGuardarProForma_Click"), f => Usuario(f, new List<Form>()));
             Assert.Equal(new[] { id + "|P-0001|3|0|0", id + "|P-0002|2|2|0" }, Filas(recibos));
+            Assert.Empty(Filas("select reciboid from pocketpc.recibo_mercaderias where numero_transferencia = 'T01-1103-1'"));
         }
 
         [Fact]

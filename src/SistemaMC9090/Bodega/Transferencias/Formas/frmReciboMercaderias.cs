@@ -398,7 +398,8 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         /// Writes the receipt to the server. When the transfer has already been received, the
         /// existing receipt id is looked up and its detail lines are deleted before being inserted
         /// again. Otherwise a new header is created. One detail line is then inserted per grid row,
-        /// including rows with zero counted.
+        /// including rows with zero counted. The transfer is the one loaded and checked, whatever
+        /// the number box holds now; without a receipt id nothing is inserted.
         /// </summary>
         private bool GuardarTodo(string CodigoPublicoEmpleado)
         {
@@ -409,13 +410,13 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 WebServices ws = new WebServices();
                 DataTable tReceptores = new DataTable();
                 TransferenciaReal Real = new TransferenciaReal();
-                if (Real.RecuperarRegistro(txtnumerotransferencia.Text.Trim(), sSucursal))
+                if (tReal != null && Real.RecuperarRegistro(tReal.NumeroTransferencia.Trim(), sSucursal))
                 {
                     // Repeat saves of the same transfer reuse one receipt header instead of
                     // creating a second one.
                     if (Real.Transferencia_Recibida == true)
                     {
-                        ReciboID = ObtenerNumeroRecibo(txtnumerotransferencia.Text.Trim(), sSucursal);
+                        ReciboID = ObtenerNumeroRecibo(tReal.NumeroTransferencia.Trim(), sSucursal);
                         // Deleting first keeps a re-save from duplicating detail lines for the
                         // same receipt.
                         BorrarDetalleDeRecibo(ReciboID);
@@ -424,6 +425,10 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                     {
                         //Guardo la cabecera de recibo de mercaderia y obtengo el numero de recibo
                         ReciboID = GuardarEncabezadoRecibo(CodigoPublicoEmpleado);
+                    }
+                    if (ReciboID == 0)
+                    {
+                        return false;
                     }
                 }
                 else
@@ -460,8 +465,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
         /// <param name="ReciboID">Numero de Recibo</param>
         private void BorrarDetalleDeRecibo(int ReciboID)
         {
-            // Errors are shown but not rethrown, so the caller goes on to insert lines even if the
-            // delete failed.
+            // Errors are shown and handed on, so the caller does not insert the lines a second time.
             try
             {
                 string sql = @"DELETE FROM pocketpc.recibo_detalle_mercaderias WHERE reciboid = :reciboid";
@@ -472,6 +476,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             catch (Exception ex)
             {
                 CajasdeMensajes.AvisoError("¡No se pudo borrar el detalle de recibo.!\n" + ex.Message);
+                throw;
             }
         }
         /// <summary>
@@ -513,7 +518,7 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
             try
             {
                 string sql = @"select * from pocketpc.sp_insert_recibo_mercaderias(:numerotransferencia, :sucursal, :codigoempleado_firma)";
-                sql = sql.Replace(":numerotransferencia", TextoSql(this.txtnumerotransferencia.Text.Trim()));
+                sql = sql.Replace(":numerotransferencia", TextoSql(this.tReal.NumeroTransferencia.Trim()));
                 sql = sql.Replace(":sucursal", TextoSql(this.sSucursal));
                 sql = sql.Replace(":codigoempleado_firma", TextoSql(pCodigoPublicoEmpleado));
                 WebServices ws = new WebServices();
