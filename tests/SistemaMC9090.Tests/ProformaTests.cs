@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using SistemaMC9090.Biblioteca_de_Clases.Bodega;
 using SistemaMC9090.Bodega.Captura_de_Datos;
 using SistemaMC9090.Bodega.Transferencias.Formas;
 using SistemaMC9090.Bodega.Utilitarios;
@@ -274,6 +275,17 @@ namespace SistemaMC9090.Tests
             Assert.Equal("El rechequeo ya fue realizado anteriormente.", textos.Last());
             Assert.Equal(abiertas, Application.OpenForms.OfType<frmRechequeoTransferenciaProforma>().Count());
             Assert.Equal(0, Ui.Sql("select * from pocketpc.rechequeo where numerotransferencia = '01-T4504'").Rows.Count);
+            menu.Close();
+        }
+
+        [Fact]
+        public void ARecheckWhoseRequisitionCannotBeReadIsNotShown()
+        {
+            var menu = AbrirMenu(4503, "0001");
+            var proforma = new TransferenciaProForma { NumeroTransferencia = "01-T4503", Sucursal = "01", SucursalOrigen = "01", NumeroRequisicion = 4599 };
+            int abiertas = Application.OpenForms.OfType<frmRechequeoTransferenciaProforma>().Count();
+            Ui.Aceptando(() => Ui.Llamar(menu, "cmdChequearListadoProForma_Click", proforma, EventArgs.Empty));
+            Assert.Equal(abiertas, Application.OpenForms.OfType<frmRechequeoTransferenciaProforma>().Count());
             menu.Close();
         }
 

@@ -152,8 +152,11 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                                                          quien_solicita, CodigoEmpleadoLogueado, txtRazon.Text);
             frmTransProForm.proSucursal = proSucursal;
             // Shown modeless, so this menu stays open underneath and does not wait for the
-            // proforma to be finished.
-            frmTransProForm.Show();
+            // proforma to be finished. It closes itself, unshown, when it cannot read the requisition.
+            if (!frmTransProForm.IsDisposed)
+            {
+                frmTransProForm.Show();
+            }
 
         }
 
@@ -240,7 +243,11 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                 frmRechequeoTransferenciaProforma frmRechequeo = new frmRechequeoTransferenciaProforma((TransferenciaProForma)sender, txtRazon.Text);
                 frmRechequeo.Pro_codigoEmpleado = CodigoEmpleadoLogueado;
                 frmRechequeo.proSucursal = this.proSucursal;
-                frmRechequeo.Show();
+                // The form closes itself, unshown, when it cannot read the requisition.
+                if (!frmRechequeo.IsDisposed)
+                {
+                    frmRechequeo.Show();
+                }
             }
             else
             {
@@ -264,7 +271,10 @@ namespace SistemaMC9090.Bodega.Transferencias.Formas
                         frmRechequeoTransferenciaProforma frmRechequeo = new frmRechequeoTransferenciaProforma(TransProForma, txtRazon.Text);
                         frmRechequeo.proSucursal = this.proSucursal;
                         frmRechequeo.Pro_codigoEmpleado = CodigoEmpleadoLogueado;
-                        frmRechequeo.Show();
+                        if (!frmRechequeo.IsDisposed)
+                        {
+                            frmRechequeo.Show();
+                        }
                         return;
                     }
                     CajasdeMensajes.AvisoError("No se puedo recuperar la Transferencia ProForma Seleccionada." + TransProForma.Mensajes);
