@@ -324,10 +324,12 @@ namespace SistemaMC9090.Tests
         }
 
         [Fact]
-        public void AnAssetReadTwiceIsRefused()
+        public void AnAssetReadTwiceOrWithItsStateCancelledIsNotAdded()
         {
             var f = new frmTomaInventarioActivo("01");
             Escanear(f, "txtNumeroTomaInventario", "5", "txtNumeroTomaInventario_KeyDown");
+            Escanear(f, "txtLectura", "AF-0003", "txtLectura_KeyDown", d => DialogResult.Cancel);
+            Assert.Empty(Ui.Campo<DataTable>(f, "dsToma").Rows);
             Escanear(f, "txtLectura", "AF-0003", "txtLectura_KeyDown", Estado("cmdUso_Click"));
             var textos = Escanear(f, "txtLectura", "AF-0003", "txtLectura_KeyDown", Estado("cmdUso_Click"));
             Assert.Equal("¡Este activo ya fue leído!", textos.Last());

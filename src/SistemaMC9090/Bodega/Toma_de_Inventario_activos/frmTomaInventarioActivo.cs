@@ -257,10 +257,14 @@ namespace SistemaMC9090.Bodega.Toma_de_Inventario_activos
                                     break;
                             }
                         }
+                        else
+                        {
+                            return;
+                        }
                     }/*fin si está sumando....*/
 
-                    // When adding, a cancelled state dialog leaves pEstadoSeleccionadoUser at its
-                    // previous value, the state the radios show (Uso before any choice).
+                    // When adding, a cancelled state dialog has returned above, so the asset is
+                    // added only with the state just chosen.
                     if (rdSumar.Checked)
                     {
                         bool leido = false;
