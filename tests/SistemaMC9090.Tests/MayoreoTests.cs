@@ -181,6 +181,11 @@ namespace SistemaMC9090.Tests
                 Ui.Llamar(f, "mnuReporteEmpaquePorCaja_Click", null, EventArgs.Empty);
                 Ui.Llamar(f, "timer_impres_caja_Tick", null, EventArgs.Empty);
                 Assert.False(Ui.Campo<Timer>(f, "timer_impres_caja").Enabled);
+                // With the service out of reach, a per-box run stops after its one failed send.
+                Ui.Sql("update pocketpc.servidor set puertoimpresion = 1");
+                Ui.Llamar(f, "mnuReporteEmpaquePorCaja_Click", null, EventArgs.Empty);
+                Assert.Single(Ui.Aceptando(() => Ui.Llamar(f, "timer_impres_caja_Tick", null, EventArgs.Empty)));
+                Assert.False(Ui.Campo<Timer>(f, "timer_impres_caja").Enabled);
                 f.Close();
                 Assert.Equal(new[] { "runreport\trptReporteEmpaqueGeneral\t8004", "runreport\trptEtiquetasEmpaqueParaCajas\t8004",
                                      "runreport\trptEtiquetas4x6PorCajaMayoreo\t8004\t8311", "runreport\trptReporteEmpaquePorCaja\t8311\tCAJA #1",

@@ -805,14 +805,15 @@ namespace SistemaMC9090.Bodega.Mayoreo
 
 		/// <summary>
 		/// Timer-driven queue: each tick sends at most one still-pending per-box report, so the
-		/// 5000 ms interval spaces the jobs out instead of sending them all at once. A send that
-		/// fails leaves the entry pending, and the next tick retries it, so the timer keeps running
-		/// until every entry has been sent.
+		/// 5000 ms interval spaces the jobs out instead of sending them all at once. The timer is
+		/// off while a send runs; a send that fails stops the run after its one message, and the
+		/// menu starts it again. Otherwise the timer keeps running until every entry has been sent.
 		/// </summary>
 		private void timer_impres_caja_Tick(object sender, System.EventArgs e)
 		{
 
             int iSaldo = 0;
+			timer_impres_caja.Enabled = false;
 			foreach (ImprimirEmpaqueCajaStruct vi in this.ListaCajasImprimir)
 			{
 				if (!vi.Imprimido )
@@ -827,6 +828,7 @@ namespace SistemaMC9090.Bodega.Mayoreo
 						vi.Imprimido=true;
 						break;					
 					}
+					return;
 				}
 			}
 			//controlar si se terminaron
